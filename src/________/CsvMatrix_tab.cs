@@ -1,0 +1,109 @@
+namespace 画像サイズ変更君
+{
+
+
+    /// <summary>
+    /// The same as CsvMatrix, except that cells are split on tab (0x09) instead of comma.
+    /// </summary>
+    class CsvMatrix_tab//ＣＳＶ→配列を手に入れる
+    {
+        public string[,] matrix = null;
+        public int col;
+        public int row;
+        public float[,] matrixFloat = null;
+        public CsvMatrix_tab(string csvfile, System.Text.Encoding encode)
+        {
+
+            string stBuffer;
+            int intCol;
+            int intRow;
+
+            try
+            {
+
+                intCol = 0;
+                intRow = 0;
+
+                //CSVカラム数取得
+                System.IO.StreamReader objReader = new System.IO.StreamReader(csvfile, encode);
+
+                while ((stBuffer = objReader.ReadLine()) != null)
+                {
+                    intRow += 1;
+                    var items = stBuffer.Split('\x09');
+
+                    int length = 0;
+                    foreach (string cell in items)
+                    {
+                        length += 1;
+                    }
+                    if (length > intCol) intCol = length;
+                }
+
+                objReader.Close();
+                col = intCol;
+                row = intRow;
+                matrix = new string[intRow, intCol];
+
+                //CSVファイル取得
+                string item;
+                int j = 0;
+                int i = 0;
+                System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode);
+                while ((item = objReader2.ReadLine()) != null)
+                {
+                    var items = item.Split('\x09');//1行ごとの情報をitemに入れる
+                    j = 0;
+                    foreach (string cell in items)
+                    {
+                        // An empty cell, such as one between two tabs or on a blank line, makes
+                        // cell[0] throw.
+                        switch (cell[0])
+                        {
+                            case '"':
+                                matrix[i, j] = cell.Split('"')[1];
+                                break;
+                            case '\'':
+                                matrix[i, j] = cell.Split('\'')[1];
+                                break;
+                            default:
+                                matrix[i, j] = cell;
+                                break;
+                        }
+                        j += 1;
+                    }
+
+                    while (j < col)
+                    {
+                        matrix[i, j] = string.Empty;
+                        j += 1;
+                    }
+                    i += 1;
+
+                }
+                objReader2.Close();
+            }
+            catch (System.Exception ex)
+            {
+                row = col = 0;
+                // Rethrowing with throw ex resets the stack trace to this line.
+                throw ex;
+            }
+        }
+        /// <summary>
+        /// float.Parse uses the current culture. Cells padded with empty strings make it throw.
+        /// </summary>
+        public void ToFloat()
+        {
+            this.matrixFloat = new float[this.matrix.GetLength(0), this.matrix.GetLength(1)];
+            for (int i = 0; i < matrix.GetLength(0); i++)
+            {
+                for (int j = 0; j < matrix.GetLength(1); j++)
+                {
+                    matrixFloat[i, j] = float.Parse(matrix[i, j]);
+                }
+            }
+        }
+
+    }
+}

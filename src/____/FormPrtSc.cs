@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+namespace 縮小革命
+{
+    // PLACEHOLDER: replaced by the real window.
+    public class FormPrtSc : Form
+    {
+        public System.Drawing.Bitmap bmpNew;
+    }
+}

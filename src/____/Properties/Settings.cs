@@ -239,7 +239,7 @@ namespace 縮小革命.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("yyyyMMdd_HHmmss")]
         public string Form_Basic_FileNameCenterSetting_textBoxDateTime2
         {
             get { return (string)this["Form_Basic_FileNameCenterSetting_textBoxDateTime2"]; }
@@ -247,7 +247,7 @@ namespace 縮小革命.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("yyyyMMdd_HHmmss")]
         public string Form_Basic_FileNameCenterSetting_textBoxDateTime
         {
             get { return (string)this["Form_Basic_FileNameCenterSetting_textBoxDateTime"]; }
@@ -940,6 +940,14 @@ namespace 縮小革命.Properties
         {
             get { return (decimal)this["numericUpDownExifWAKU_frame1"]; }
             set { this["numericUpDownExifWAKU_frame1"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int Form_Option_overwritingNO_true
+        {
+            get { return (int)this["Form_Option_overwritingNO_true"]; }
+            set { this["Form_Option_overwritingNO_true"] = value; }
         }
 
         [UserScopedSetting]
@@ -1652,14 +1660,6 @@ namespace 縮小革命.Properties
         {
             get { return (int)this["Form_Option_overwritingNO_radioButton"]; }
             set { this["Form_Option_overwritingNO_radioButton"] = value; }
-        }
-
-        [UserScopedSetting]
-        [DefaultSettingValue("0")]
-        public int Form_Option_overwritingNO_true
-        {
-            get { return (int)this["Form_Option_overwritingNO_true"]; }
-            set { this["Form_Option_overwritingNO_true"] = value; }
         }
 
         [UserScopedSetting]

@@ -187,9 +187,9 @@ namespace 縮小革命
             }
 
             #region 処理モード
-            // Option 0 runs the process at High priority; any other value drops it to Idle so
-            // conversions yield to other programs.
-            if (Settings.Default.Form_Option_overwriting_radioButton == 0)
+            // Priority option 0 runs the process at High priority; any other value drops it to
+            // Idle so conversions yield to other programs.
+            if (Settings.Default.Form_Option_PriorityClass_radioButton == 0)
             {
                 Process.GetCurrentProcess().PriorityClass = ProcessPriorityClass.High;
             }

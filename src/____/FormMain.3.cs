@@ -441,7 +441,8 @@ namespace 縮小革命
         }
 
         /// <summary>
-        /// Deletes the whole settings folder recursively, presets included, and then restarts. Any
+        /// Deletes the whole settings folder recursively, presets included, resets the settings so the
+        /// restart's FormClosing saves the defaults, and then restarts. Any
         /// failure, such as a missing folder or a locked file, is swallowed and no restart happens.
         /// </summary>
         private void MenuResetAll_Click(object sender, EventArgs e)
@@ -451,6 +452,7 @@ namespace 縮小革命
                 if (MessageBox.Show("設定記憶を含め全設定が削除されます。\r\n実行しますか？", "縮小革命の完全初期化の確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     Directory.Delete(SettingFileFolder, true);
+                    Settings.Default.Reset();
                     Application.Restart();
                 }
             }

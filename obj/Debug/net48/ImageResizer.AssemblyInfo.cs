@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("ImageResizer")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+f19ef6a89518d3f35eab38ed5d6724a8b4091be6")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+66e126f56304d3f69ee5cec2ce2c1ea33bbdafb3")]
 [assembly: System.Reflection.AssemblyProductAttribute("ImageResizer")]
 [assembly: System.Reflection.AssemblyTitleAttribute("ImageResizer")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

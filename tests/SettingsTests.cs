@@ -9,6 +9,9 @@ using System.Runtime.Serialization.Formatters.Binary;
 using 縮小革命.Properties;
 using Xunit;
 
+// The tests share Properties.Settings.Default, so none run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace 縮小革命.Tests
 {
     [Collection("Settings")]

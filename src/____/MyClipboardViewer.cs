@@ -58,7 +58,8 @@ namespace 縮小革命
                 if (data == null) { return ""; }
                 StringBuilder content = new StringBuilder(string.Join(",", data.GetFormats()));
                 content.Append('|').Append(Clipboard.GetText());
-                foreach (string file in Clipboard.GetFileDropList()) { content.Append('|').Append(file); }
+                // Mono returns null, not an empty list, when the clipboard holds no files.
+                foreach (string file in Clipboard.GetFileDropList() ?? new System.Collections.Specialized.StringCollection()) { content.Append('|').Append(file); }
                 using (Image image = Clipboard.GetImage())
                 {
                     Bitmap bitmap = image as Bitmap;

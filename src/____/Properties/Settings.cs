@@ -1439,7 +1439,7 @@ namespace 縮小革命.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("5")]
+        [DefaultSettingValue("20")]
         public int Form_Effect_kadomarumeSetting_trackBar
         {
             get { return (int)this["Form_Effect_kadomarumeSetting_trackBar"]; }

@@ -476,9 +476,11 @@ namespace 縮小革命
                         }
                         // Turn is forced to -1 for this second resize, so the first pass's
                         // rotation setting is not applied again to the already-resized image.
+                        // It is set back afterwards for the next file's first pass.
                         syukukakuImageResizer.Turn = -1;
                         MinImg.img = new Bitmap(syukukakuImageResizer.GetBitmap(MinImg.img));
                         syukukakuImageResizer.minImg.Dispose();
+                        syukukakuImageResizer.Turn = 縮小革命.Properties.Settings.Default.Basic_Turn_radioButton;
                         // The canvas is created at exactly aspectW×aspectH and cleared to white.
                         // The resized image is then drawn onto it at the offset chosen by
                         // Aspect_Position_radioButton, leaving white padding on the short side.
@@ -1822,6 +1824,8 @@ namespace 縮小革命
                     break;
                 }
                 Save.JpegSave(num2);
+                // Later passes write over this file rather than number a new one.
+                Save.overwritingNo = 0;
                 FileInfo fileInfo = new FileInfo(Save.SaveAddress);
                 // FileInfo.Length is in bytes. Dividing by 1024d compares in KiB without integer
                 // truncation, so 204,900 bytes is 200.1 KiB and still counts as over a 200 KiB

@@ -1782,21 +1782,7 @@ namespace 縮小革命.Properties
             set { this["checkBoxExifWAKU_bold2"] = value; }
         }
 
-        [UserScopedSetting]
-        [DefaultSettingValue("0")]
-        public decimal numericUpDownExifWAKU_fontSIze1
-        {
-            get { return (decimal)this["numericUpDownExifWAKU_fontSIze1"]; }
-            set { this["numericUpDownExifWAKU_fontSIze1"] = value; }
-        }
 
-        [UserScopedSetting]
-        [DefaultSettingValue("0")]
-        public decimal numericUpDownExifWAKU_fontSIze2
-        {
-            get { return (decimal)this["numericUpDownExifWAKU_fontSIze2"]; }
-            set { this["numericUpDownExifWAKU_fontSIze2"] = value; }
-        }
 
         [UserScopedSetting]
         [DefaultSettingValue("0")]

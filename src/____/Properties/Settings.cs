@@ -1782,8 +1782,6 @@ namespace 縮小革命.Properties
             set { this["checkBoxExifWAKU_bold2"] = value; }
         }
 
-
-
         [UserScopedSetting]
         [DefaultSettingValue("0")]
         public decimal numericUpDownX

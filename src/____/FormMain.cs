@@ -70,7 +70,7 @@ namespace 縮小革命
 		/// This field is unset until code outside the constructor assigns it. Code that reads it
 		/// before then gets null.
 		/// </summary>
-		private string SettingFileFolder;
+		internal string SettingFileFolder;
 
 		private MyClipboardViewer viewer;
 

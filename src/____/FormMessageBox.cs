@@ -16,6 +16,10 @@ namespace 縮小革命
             InitializeComponent();
             this.Text = title;
             this.labelMessage.Text = message;
+            // The window fits the message, with the button under its right end.
+            System.Drawing.Size size = this.labelMessage.PreferredSize;
+            this.buttonClose.Location = new System.Drawing.Point(Math.Max(12, size.Width - 63), size.Height + 24);
+            this.ClientSize = new System.Drawing.Size(Math.Max(size.Width, 75) + 24, size.Height + 59);
             this.TopMost = Properties.Settings.Default.checkBoxTopMost;
         }
 
@@ -39,7 +43,6 @@ namespace 縮小革命
             // 
             // buttonClose
             // 
-            this.buttonClose.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.buttonClose.BackColor = System.Drawing.Color.White;
             this.buttonClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.buttonClose.ForeColor = System.Drawing.Color.Black;
@@ -54,8 +57,6 @@ namespace 縮小革命
             this.AcceptButton = this.buttonClose;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
-            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(41)))), ((int)(((byte)(57)))), ((int)(((byte)(85)))));
             this.Controls.Add(this.labelMessage);
             this.Controls.Add(this.buttonClose);
@@ -64,12 +65,10 @@ namespace 縮小革命
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormMessageBox";
-            this.Padding = new System.Windows.Forms.Padding(0, 0, 12, 12);
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.buttonClose.Location = new System.Drawing.Point(Math.Max(12, this.labelMessage.Right - 75), this.labelMessage.Bottom + 12);
         }
     }
 }

@@ -29,7 +29,6 @@ namespace 縮小革命
             // The constructor runs before the form's controls exist, so watching starts with the handle.
             form.HandleCreated += (sender, e) => { lastContent = ReadContent(); timer.Start(); };
             form.HandleDestroyed += (sender, e) => timer.Stop();
-            if (form.IsHandleCreated) { lastContent = ReadContent(); timer.Start(); }
         }
 
         /// <summary>

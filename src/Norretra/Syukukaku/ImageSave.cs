@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Media.Imaging;
 
@@ -24,6 +25,8 @@ namespace Norretra.Syukukaku
         public int overwritingNo_Dialog;
         private Point Location;
         const int MarkerLength = 8;
+        [DllImport("gdi32.dll")]
+        static extern bool DeleteObject(IntPtr hObject);
         public ImageSave(Bitmap image, Point location)
         {
             Img = image;
@@ -107,6 +110,7 @@ namespace Norretra.Syukukaku
                         i = 100;
                     }
                 }
+                foc3.Dispose();
             }
         }
         public void JpegSave(int jpegQuality)
@@ -309,6 +313,8 @@ namespace Norretra.Syukukaku
                 var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 // Freezing makes the source read-only before it is handed to the encoder.
                 bitmapSource.Freeze();
+                // The source keeps its own copy of the pixels, so the HBITMAP is freed here.
+                DeleteObject(bitmap);
                 var encoder = new GifBitmapEncoder();
                 encoder.Frames.Add(BitmapFrame.Create(bitmapSource));
                 // FileMode.Create truncates an existing file at this path.
@@ -337,6 +343,7 @@ namespace Norretra.Syukukaku
                 var bitmapOptions = BitmapSizeOptions.FromEmptyOptions();
                 var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 bitmapSource.Freeze();
+                DeleteObject(bitmap);
 
 
 

@@ -241,5 +241,31 @@ namespace 縮小革命.Tests
             // Several entries keep only the existing files.
             Assert.Equal(new[] { a }, new FileAddressProcess(new[] { a, sub, Path.Combine(dir, "none.png") }).FileNames);
         }
+
+        [Fact]
+        public void GetBitmap_FromFile()
+        {
+            // As ReSizeThread: the file is read through ImageRead, then resized.
+            string path = Path.Combine(dir, "photo.png");
+            using (var m = Make(400, 300)) m.Save(path, ImageFormat.Png);
+            var r = new SyukukakuImageResizer { SizeHeight = 200, SizeWidth = 200, TransMode = ImageTransSizeTipe.長辺基準 };
+            using (var b = r.GetBitmap(path))
+                Assert.True(b.Size == new Size(200, 150) && Near(b.GetPixel(100, 10), Color.Red));
+        }
+
+        [Theory]
+        [InlineData("                   ")]  // blank capture date
+        [InlineData("0000:00:00 00:00:00")]  // zero-filled capture date
+        public void TextWatermark_UnreadableDate(string date)
+        {
+            var photo = new Bitmap(300, 200);
+            using (var g = Graphics.FromImage(photo)) g.Clear(Color.White);
+            var d = (PropertyItem)FormatterServices.GetUninitializedObject(typeof(PropertyItem));
+            d.Id = 36867; d.Type = 2; d.Value = System.Text.Encoding.ASCII.GetBytes(date + "\0"); d.Len = d.Value.Length;
+            var wm = new ImageWatermark(photo);
+            wm.TextWatermark("[撮影年月日]abc", new Font(FontFamily.GenericSansSerif, 14), Color.Black, new[] { d }, WatermarkPosition.左上, 0, 0, false, "abc", ".jpg", "/x/abc.jpg");
+            // The date is left out and the rest is still drawn.
+            Assert.Contains(Enumerable.Range(0, 60 * 300), i => wm.OriginalBitmap.GetPixel(i % 300, i / 300).R < 128);
+        }
     }
 }

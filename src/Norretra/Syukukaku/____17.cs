@@ -145,6 +145,8 @@ namespace Norretra.Syukukaku {
 			// The logo bitmap is disposed here, so the caller must not use markImg after this
 			// call.
 			markImg.Dispose();
+			ia.Dispose();
+			g.Dispose();
 		}
 
 		/// <summary>
@@ -209,6 +211,7 @@ namespace Norretra.Syukukaku {
 
 			// A new Graphics is taken because OriginalBitmap may have been replaced above, and
 			// drawing must target the current bitmap.
+			g.Dispose();
 			g = Graphics.FromImage(OriginalBitmap);
 			//透かし先の画像を描く
 			g.DrawImage(OriginalBitmap, 0, 0, OriginalBitmap.Width, OriginalBitmap.Height);
@@ -340,7 +343,7 @@ namespace Norretra.Syukukaku {
 					//パスを描く
 					g.FillPath(b, myGraphicsPath);
 					if (Huchitori) {
-						Pen pen = new Pen(new SolidBrush(HuchitoriColor), HuchitoriSize);
+						Pen pen = new Pen(HuchitoriColor, HuchitoriSize);
 						// The outline is stroked after the fill so it lies on top of the glyph
 						// edges.
 						g.DrawPath(pen, myGraphicsPath);
@@ -363,7 +366,7 @@ namespace Norretra.Syukukaku {
 					//パスを描く
 					g.FillPath(b, myGraphicsPath);
 					if (Huchitori) {
-						Pen pen = new Pen(new SolidBrush(HuchitoriColor), HuchitoriSize);
+						Pen pen = new Pen(HuchitoriColor, HuchitoriSize);
 						g.DrawPath(pen, myGraphicsPath);
 						pen.Dispose();
 					}
@@ -386,9 +389,11 @@ namespace Norretra.Syukukaku {
 				if (pr.Id == 36867) {
 					string SatsueiDate = Encoding.ASCII.GetString(pr.Value);
 					SatsueiDate = SatsueiDate.Trim('\0');
-					// ParseExact throws if the date text does not match the EXIF "yyyy:MM:dd
-					// HH:mm:ss" form.
-					ExifDateTime = DateTime.ParseExact(SatsueiDate, "yyyy:MM:dd HH:mm:ss", null);
+					// A date text that does not match the EXIF "yyyy:MM:dd HH:mm:ss" form, such as a
+					// blank or zero-filled one, leaves the sentinel, so no date is filled in.
+					if (DateTime.TryParseExact(SatsueiDate, "yyyy:MM:dd HH:mm:ss", null, DateTimeStyles.None, out DateTime satsuei)) {
+						ExifDateTime = satsuei;
+					}
 					//「レンズ型番」
 				} else if (pr.Id == 42036) {
 					lens = Encoding.ASCII.GetString(pr.Value);
@@ -618,12 +623,11 @@ namespace Norretra.Syukukaku {
 
 		public ImageRead(String FileName) {
 			try {
-				// If loading throws, the WIC path is tried once more. A second failure propagates
+				// If GDI+ cannot load the file, WIC decodes it instead. A failure there propagates
 				// to the caller.
-				Image = new Bitmap(WicDecodeToBitmap(FileName));
 				Image = new Bitmap(FileName);
 			} catch (Exception) {
-				Image = new Bitmap(WicDecodeToBitmap(FileName));
+				Image = WicDecodeToBitmap(FileName);
 			}
 			// PropertyItems come from the Bitmap kept in Image, so EXIF is available only for what
 			// GDI+ loaded.
@@ -631,8 +635,14 @@ namespace Norretra.Syukukaku {
 		}
 
 		static Bitmap WicDecodeToBitmap(string FileName) {
-			var _ = BitmapDecoder.Create(new Uri(FileName),BitmapCreateOptions.None, BitmapCacheOption.Default);
-			return new Bitmap(FileName);
+			// OnLoad reads the whole file and closes it. The first frame goes to GDI+ as PNG,
+			// which keeps alpha.
+			var decoder = BitmapDecoder.Create(new Uri(FileName),BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
+			var encoder = new PngBitmapEncoder();
+			encoder.Frames.Add(decoder.Frames[0]);
+			var stream = new MemoryStream();
+			encoder.Save(stream);
+			return new Bitmap(stream);
 		}
 
 

@@ -170,7 +170,10 @@ namespace Norretra.Syukukaku
         {
             // The mask is resized to this image's size, so index i refers to the same pixel in
             // both arrays.
-            GetRGBs imgIns = new GetRGBs(new Bitmap(new Bitmap(fileName), BitmapImg.Width, BitmapImg.Height));
+            GetRGBs imgIns;
+            using (Bitmap mask = new Bitmap(fileName))
+            using (Bitmap maskResized = new Bitmap(mask, BitmapImg.Width, BitmapImg.Height))
+                imgIns = new GetRGBs(maskResized);
             var l = imgIns.RGBs;
 
             for (int i = 0; i < ImgPixels; i++)

@@ -122,11 +122,14 @@ namespace Norretra.Syukukaku
             ImgP.BeginAccess();
 
             RGBs = new byte[Img.Width, Img.Height, 3];
+            // The width is read once here: the bitmap itself must not be read from several tasks
+            // at once.
+            int width = Img.Width;
 
             // One row per task. Each task writes distinct cells and only reads the locked buffer.
             Parallel.For(0, Img.Height, (i) =>
             {
-                for (int j = 0; j < Img.Width; j++)
+                for (int j = 0; j < width; j++)
                 {
                     RGBs[j, i, 0] = ImgP.GetPixel(j, i).R;
                     RGBs[j, i, 1] = ImgP.GetPixel(j, i).G;

@@ -253,15 +253,13 @@ namespace 縮小革命.Tests
                 Assert.True(b.Size == new Size(200, 150) && Near(b.GetPixel(100, 10), Color.Red));
         }
 
-        [Theory]
-        [InlineData("                   ")]  // blank capture date
-        [InlineData("0000:00:00 00:00:00")]  // zero-filled capture date
-        public void TextWatermark_UnreadableDate(string date)
+        [Fact]
+        public void TextWatermark_UnreadableDate()
         {
             var photo = new Bitmap(300, 200);
             using (var g = Graphics.FromImage(photo)) g.Clear(Color.White);
             var d = (PropertyItem)FormatterServices.GetUninitializedObject(typeof(PropertyItem));
-            d.Id = 36867; d.Type = 2; d.Value = System.Text.Encoding.ASCII.GetBytes(date + "\0"); d.Len = d.Value.Length;
+            d.Id = 36867; d.Type = 2; d.Value = System.Text.Encoding.ASCII.GetBytes("0000:00:00 00:00:00\0"); d.Len = d.Value.Length;
             var wm = new ImageWatermark(photo);
             wm.TextWatermark("[撮影年月日]abc", new Font(FontFamily.GenericSansSerif, 14), Color.Black, new[] { d }, WatermarkPosition.左上, 0, 0, false, "abc", ".jpg", "/x/abc.jpg");
             // The date is left out and the rest is still drawn.

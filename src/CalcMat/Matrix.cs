@@ -387,6 +387,7 @@ namespace CalcMat
         {
 
             int i, j, k, maxk;
+            int r = 1;
             int Rank = 0;
             double temp;
             double d, p;
@@ -407,7 +408,8 @@ namespace CalcMat
 
             int iMax;
             int jMax;
-            // jMax is the smaller dimension and bounds how many pivot columns are tried.
+            // jMax is the smaller dimension and bounds how many pivots are taken. Every column is
+            // tried, and r is the row the next pivot goes to.
             if (m2.row >= m2.column)
             {
                 iMax = m2.row;
@@ -421,11 +423,11 @@ namespace CalcMat
             ;
 
 
-            for (k = 1; k <= jMax; k++)
+            for (k = 1; k <= m2.column & r <= jMax; k++)
             {
                 temp = 0.0;
-                maxk = k;
-                for (i = k; i <= m2.row; i++)
+                maxk = r;
+                for (i = r; i <= m2.row; i++)
                 {
                     if (Math.Abs(temp) < Math.Abs(m2.Element[i, k]))
                     {
@@ -435,35 +437,36 @@ namespace CalcMat
                     ;
                 }
                 ;
-                if (maxk != k)
+                if (maxk != r)
                 {
-                    m2 = ChangeRow(m2, k, maxk);
+                    m2 = ChangeRow(m2, r, maxk);
                 }
                 ;
 
-                d = m2.Element[k, k];
+                d = m2.Element[r, k];
                 if (d != 0.0)
                 {
                     for (j = 1; j <= m2.column; j++)
                     {
-                        m2.Element[k, j] = m2.Element[k, j] / d;
+                        m2.Element[r, j] = m2.Element[r, j] / d;
                     }
                     ;
 
                     for (i = 1; i <= m2.row; i++)
                     {
-                        if (m2.Element[i, k] != 0.0 & i != k)
+                        if (m2.Element[i, k] != 0.0 & i != r)
                         {
                             p = m2.Element[i, k];
                             for (j = 1; j <= m2.column; j++)
                             {
-                                m2.Element[i, j] = m2.Element[i, j] - m2.Element[k, j] * p;
+                                m2.Element[i, j] = m2.Element[i, j] - m2.Element[r, j] * p;
                             }
                             ;
                         }
                         ;
                     }
                     ;
+                    r += 1;
                 }
                 ;
             }
@@ -515,9 +518,7 @@ namespace CalcMat
             }
             else
             {
-                // Rank can never exceed the column count, so this branch is never taken, and a
-                // tall matrix falls through to the final else.
-                if (m.row > m.column & Rank > m.column)
+                if (m.row > m.column & Rank == m.column)
                 {
                     m2 = CalcMat.Matrix.Inverse(CalcMat.Matrix.Transpose(m) * m) * CalcMat.Matrix.Transpose(m);
                 }

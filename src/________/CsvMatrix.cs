@@ -58,10 +58,9 @@ namespace 画像サイズ変更君
                     j = 0;
                     foreach (string cell in items)
                     {
-                        // An empty cell throws IndexOutOfRangeException here, including a blank
-                        // line or two commas in a row. The exception is caught below and rethrown
-                        // after row and col are reset to 0.
-                        switch (cell[0])
+                        // An empty cell, such as a blank line or two commas in a row, is kept as
+                        // an empty string.
+                        switch (cell.Length == 0 ? '\0' : cell[0])
                         {
                             case '"':
                                 // Keeps only the text between the first pair of quotes, so "1.5"

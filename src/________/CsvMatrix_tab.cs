@@ -56,9 +56,9 @@ namespace 画像サイズ変更君
                     j = 0;
                     foreach (string cell in items)
                     {
-                        // An empty cell, such as one between two tabs or on a blank line, makes
-                        // cell[0] throw.
-                        switch (cell[0])
+                        // An empty cell, such as one between two tabs or on a blank line, is kept
+                        // as an empty string.
+                        switch (cell.Length == 0 ? '\0' : cell[0])
                         {
                             case '"':
                                 matrix[i, j] = cell.Split('"')[1];

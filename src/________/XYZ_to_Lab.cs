@@ -61,8 +61,8 @@ namespace 画像サイズ変更君
             Ans = AnsLab;
         }
         /// <summary>
-        /// Uses the cube root above the threshold 0.008856 and the linear segment 7.787t below it.
-        /// The linear branch adds 0/116 instead of 16/116.
+        /// Uses the cube root above the threshold 0.008856 and the linear segment 7.787t + 16/116
+        /// below it.
         /// </summary>
         private void 一組の変換 (float s_X, float s_Y, float s_Z)
         {
@@ -74,7 +74,7 @@ namespace 画像サイズ変更君
             else
             {
                 // A reference white of zero makes the ratio Infinity or NaN.
-                fx = 7.787f * (s_X / Xn) + 0f / 116f; ;
+                fx = 7.787f * (s_X / Xn) + 16f / 116f; ;
             }
 
             float fy;
@@ -84,7 +84,7 @@ namespace 画像サイズ変更君
             }
             else
             {
-                fy = 7.787f * (s_Y / Yn) + 0f / 116f; ;
+                fy = 7.787f * (s_Y / Yn) + 16f / 116f; ;
             }
 
 
@@ -95,7 +95,7 @@ namespace 画像サイズ変更君
             }
             else
             {
-                fz = 7.787f * (s_Z / Zn) + 0f / 116f; ;
+                fz = 7.787f * (s_Z / Zn) + 16f / 116f; ;
             }
 
 

@@ -51,7 +51,7 @@ namespace 画像サイズ変更君
                 string item;
                 int j = 0;
                 int i = 0;
-                System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode);
+                using (System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode))
                 while ((item = objReader2.ReadLine()) != null)
                 {
                     var items = item.Split(',');//1行ごとの情報をitemに入れる
@@ -85,7 +85,6 @@ namespace 画像サイズ変更君
                     i += 1;
 
                 }
-                objReader2.Close();
             }
             catch (System.Exception ex)
             {
@@ -95,7 +94,8 @@ namespace 画像サイズ変更君
             }
         }
         /// <summary>
-        /// float.Parse uses the current culture. Cells padded with empty strings make it throw.
+        /// Numbers are read with '.' as the decimal point whatever the culture. Empty cells, padded
+        /// or read, give 0.
         /// </summary>
         public void ToFloat () {
             this.matrixFloat = new float[this.matrix.GetLength(0), this.matrix.GetLength(1)];
@@ -103,7 +103,7 @@ namespace 画像サイズ変更君
             {
                 for (int j=0; j < matrix.GetLength(1); j++)
                 {
-                    matrixFloat[i, j] = float.Parse(matrix[i, j]);
+                    if (matrix[i, j] != string.Empty) matrixFloat[i, j] = float.Parse(matrix[i, j], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }

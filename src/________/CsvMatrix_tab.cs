@@ -49,7 +49,7 @@ namespace 画像サイズ変更君
                 string item;
                 int j = 0;
                 int i = 0;
-                System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode);
+                using (System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode))
                 while ((item = objReader2.ReadLine()) != null)
                 {
                     var items = item.Split('\x09');//1行ごとの情報をitemに入れる
@@ -81,7 +81,6 @@ namespace 画像サイズ変更君
                     i += 1;
 
                 }
-                objReader2.Close();
             }
             catch (System.Exception ex)
             {
@@ -91,7 +90,8 @@ namespace 画像サイズ変更君
             }
         }
         /// <summary>
-        /// float.Parse uses the current culture. Cells padded with empty strings make it throw.
+        /// Numbers are read with '.' as the decimal point whatever the culture. Empty cells, padded
+        /// or read, give 0.
         /// </summary>
         public void ToFloat()
         {
@@ -100,7 +100,7 @@ namespace 画像サイズ変更君
             {
                 for (int j = 0; j < matrix.GetLength(1); j++)
                 {
-                    matrixFloat[i, j] = float.Parse(matrix[i, j]);
+                    if (matrix[i, j] != string.Empty) matrixFloat[i, j] = float.Parse(matrix[i, j], System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }

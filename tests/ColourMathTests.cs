@@ -54,21 +54,15 @@ namespace 縮小革命.Tests
         }
 
         [Fact]
-        public void CsvMatrixKeepsEmptyCellsAndBlankLines()
+        public void CsvReadersKeepEmptyCellsAndBlankLines()
         {
+            string[,] expected = { { "1", "", "3" }, { "", "", "" }, { "4.5", "5", "" } };
             画像サイズ変更君.CsvMatrix csv = new 画像サイズ変更君.CsvMatrix(Save("a.csv", "1,,3\n\n4.5,5\n"), Encoding.UTF8);
-            Assert.Equal(3, csv.row);
-            Assert.Equal(3, csv.col);
-            Assert.Equal(new[,] { { "1", "", "3" }, { "", "", "" }, { "4.5", "5", "" } }, csv.matrix);
-        }
-
-        [Fact]
-        public void CsvMatrixTabKeepsEmptyCellsAndBlankLines()
-        {
+            Assert.Equal(new[] { 3, 3 }, new[] { csv.row, csv.col });
+            Assert.Equal(expected, csv.matrix);
             画像サイズ変更君.CsvMatrix_tab tab = new 画像サイズ変更君.CsvMatrix_tab(Save("a.txt", "1\t\t3\n\n4.5\t5\n"), Encoding.UTF8);
-            Assert.Equal(3, tab.row);
-            Assert.Equal(3, tab.col);
-            Assert.Equal(new[,] { { "1", "", "3" }, { "", "", "" }, { "4.5", "5", "" } }, tab.matrix);
+            Assert.Equal(new[] { 3, 3 }, new[] { tab.row, tab.col });
+            Assert.Equal(expected, tab.matrix);
         }
 
         [Fact]

@@ -97,25 +97,12 @@ namespace 縮小革命
             }
             else
             {
-                float C = max - min;
-                if (max == r)
+                // The HSI hue is the angle round the grey axis that ToRgb's sector formulas
+                // expect: red at 0, green at 120 and blue at 240 degrees.
+                hue = (float)(Math.Acos(((r - g) + (r - b)) / 2 / Math.Sqrt((double)(r - g) * (r - g) + (double)(r - b) * (g - b))) * 180 / Math.PI);
+                if (b > g)
                 {
-                    // The offsets of 2 and 4 place green and blue maxima at 120 and 240 degrees
-                    // after the multiplication by 60.
-                    hue = (g - b) / C;
-                }
-                else if (max == g)
-                {
-                    hue = (b - r) / C + 2;
-                }
-                else
-                {
-                    hue = (r - g) / C + 4;
-                }
-                hue *= 60f;
-                if (hue < 0)
-                {
-                    hue += 360f;
+                    hue = 360f - hue;
                 }
                 // intensity is above zero here, because max differs from min.
                 saturation = 1 - min / intensity;

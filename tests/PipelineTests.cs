@@ -118,12 +118,15 @@ namespace 縮小革命.Tests
             s.Cut_checkBox = true; // aspect goes first, so no cut
             s.Cut_numericUpDown = 10;
             Len(200, 200);
-            using (var b = Resize(Make(400, 300)))
+            var src = Make(400, 300);
+            using (var b = Resize(src))
             {
                 // 400x300 trimmed to 400x225, then the long side to 200.
                 Assert.Equal(new Size(200, 112), b.Size);
                 Assert.True(Near(b.GetPixel(100, 50), (firstRow + 100) < 150 ? Color.Red : Color.Blue));
             }
+            // The trimmed copy replaced the loaded picture, which is released too.
+            Assert.Throws<ArgumentException>(() => src.Width);
         }
 
         [Fact]
@@ -151,11 +154,21 @@ namespace 縮小革命.Tests
             S.Default.Cut_checkBox = true;
             S.Default.Cut_numericUpDown = 10;
             Len(0, 0);
-            using (var b = Resize(Make(400, 300)))
+            var src = Make(400, 300);
+            using (var b = Resize(src))
             {
                 Assert.Equal(new Size(360, 270), b.Size);
                 Assert.True(Near(b.GetPixel(180, 120), Color.Red) && Near(b.GetPixel(180, 150), Color.Blue));
             }
+            Assert.Throws<ArgumentException>(() => src.Width);
+        }
+
+        [Fact]
+        public void HsiKeepsColoursWithoutOffsets()
+        {
+            // FormReSize's HSI step turns each pixel to HSI and back; with no offsets the colour stays.
+            foreach (var c in new[] { Color.FromArgb(255, 160, 0), Color.FromArgb(0, 29, 255), Color.FromArgb(60, 200, 120), Color.Red })
+                Assert.Equal(c.ToArgb(), HsiColor.ToRgb(HsiColor.FromRgb(c)).ToArgb());
         }
 
         [Fact]

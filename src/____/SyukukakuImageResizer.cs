@@ -78,8 +78,7 @@ namespace 縮小革命
         }
 
         /// <summary>
-        /// The passed bitmap is disposed at the end unless padding or trimming replaced it first,
-        /// so the caller must not use it afterwards.
+        /// The passed bitmap is disposed, so the caller must not use it afterwards.
         /// </summary>
         public Bitmap GetBitmap(Bitmap I)
         {
@@ -200,7 +199,9 @@ namespace 縮小革命
 
                 //元画像を描画
                 NewGraphImg.DrawImage(img, NewPosH, NewPosV, img.Width, img.Height);
+                NewGraphImg.Dispose();
 
+                img.Dispose();
                 img = NewImg;
             }
             else if (Settings.Default.Cut_checkBox && !Settings.Default.checkBoxSimpleMode)
@@ -224,7 +225,9 @@ namespace 縮小革命
                 int posy = CutH / 2 - img.Height / 2;
 
                 NewGraphImg.DrawImage(img, posx, posy, img.Width, img.Height);
+                NewGraphImg.Dispose();
 
+                img.Dispose();
                 img = NewImg;
             }
 

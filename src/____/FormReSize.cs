@@ -454,7 +454,7 @@ namespace 縮小革命
                         // num is the image's height/width ratio and num2 is the target box's
                         // height/width ratio. If the image is relatively taller than the box, it
                         // is scaled to the box width; otherwise it is scaled to the box height.
-                        // Either way it then fits inside the box before being padded.
+                        // Either way it then covers the box, and the canvas cuts off the rest.
                         double num = (double)MinImg.img.Height / (double)MinImg.img.Width;
                         double num2 = (double)(縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight / 縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth);
                         aspectH = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight;
@@ -476,14 +476,18 @@ namespace 縮小革命
                         }
                         // Turn is forced to -1 for this second resize, so the first pass's
                         // rotation setting is not applied again to the already-resized image.
-                        // It is set back afterwards for the next file's first pass.
+                        // It is set back afterwards for the next file's first pass, together with
+                        // the full-size mode set before the loop.
                         syukukakuImageResizer.Turn = -1;
                         MinImg.img = new Bitmap(syukukakuImageResizer.GetBitmap(MinImg.img));
                         syukukakuImageResizer.minImg.Dispose();
                         syukukakuImageResizer.Turn = 縮小革命.Properties.Settings.Default.Basic_Turn_radioButton;
+                        syukukakuImageResizer.SizeHeight = 0;
+                        syukukakuImageResizer.SizeWidth = 0;
+                        syukukakuImageResizer.TransMode = ImageTransSizeTipe.長辺基準;
                         // The canvas is created at exactly aspectW×aspectH and cleared to white.
                         // The resized image is then drawn onto it at the offset chosen by
-                        // Aspect_Position_radioButton, leaving white padding on the short side.
+                        // Aspect_Position_radioButton, which picks the part of the picture kept.
                         img = new Bitmap(MinImg.img, aspectW, aspectH);
                         Graphics graphics = Graphics.FromImage(img);
                         graphics.Clear(Color.White);
@@ -1041,10 +1045,15 @@ namespace 縮小革命
                             }
                             else if (propertyItem2.Id == 36867)
                             {
-                                // The capture date is shown as yyyy/MM/dd. Unlike the file-name
-                                // path, this parse has no local catch, so a malformed date would
-                                // end this file in the outer handlers.
-                                str7 = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem2.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
+                                // The capture date is shown as yyyy/MM/dd. As in the file-name
+                                // path, a blank or malformed date is ignored and left out.
+                                try
+                                {
+                                    str7 = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem2.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
+                                }
+                                catch (FormatException)
+                                {
+                                }
                             }
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi2)
@@ -1620,10 +1629,17 @@ namespace 縮小革命
                         foreach (PropertyItem propertyItem11 in MinImg.exif)
                         {
                             // In mode 2 only an ASCII-typed DateTimeOriginal is used. If there is
-                            // none, the source creation time read above is kept.
+                            // none, or it is blank or malformed, the source creation time read
+                            // above is kept.
                             if (propertyItem11.Id == 36867 && propertyItem11.Type == 2)
                             {
-                                creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem11.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
+                                try
+                                {
+                                    creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem11.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
+                                }
+                                catch (FormatException)
+                                {
+                                }
                             }
                         }
                         File.SetCreationTime(MinImg.saveAddress, creationTime);

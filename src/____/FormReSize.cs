@@ -544,6 +544,8 @@ namespace 縮小革命
                             num4 = aspectH - height + num5;
                         }
                         graphics.DrawImage(MinImg.img, num3, num4, MinImg.img.Width, MinImg.img.Height);
+                        graphics.Dispose();
+                        MinImg.img.Dispose();
                         MinImg.img = img;
                     }
                     // The HSI adjustment runs only when the form was opened through the g/h/s/i
@@ -554,7 +556,7 @@ namespace 縮小革命
                         Bitmap bitmap = new Bitmap(MinImg.img);
                         if (ImgG != 1f)
                         {
-                            MinImg.img = new Bitmap(CreateGammaAdjustedImage(bitmap, ImgG));
+                            MinImg.img = (Bitmap)CreateGammaAdjustedImage(bitmap, ImgG);
                         }
                         bitmap.Dispose();
                         GetRGBs getRGBs = new GetRGBs(MinImg.img);
@@ -695,13 +697,17 @@ namespace 縮小革命
                                 // becomes 400×200. Mode 2 does the same from the photo's height.
                                 int width2 = (int)((decimal)MinImg.img.Width * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown1 / 100m);
                                 int height2 = width2 * bitmap2.Height / bitmap2.Width;
-                                bitmap2 = new ImageResize(bitmap2, width2, height2, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
+                                Bitmap bitmap4 = bitmap2;
+                                bitmap2 = new ImageResize(bitmap4, width2, height2, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
+                                bitmap4.Dispose();
                             }
                             else if (縮小革命.Properties.Settings.Default.ImgWatermark_Resize_radioButton == 2)
                             {
                                 int height3 = (int)((decimal)MinImg.img.Height * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100m);
                                 int width3 = bitmap2.Width * height3 / bitmap2.Height;
-                                bitmap2 = new ImageResize(bitmap2, width3, height3, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
+                                Bitmap bitmap5 = bitmap2;
+                                bitmap2 = new ImageResize(bitmap5, width3, height3, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
+                                bitmap5.Dispose();
                             }
                             // The radio index maps to the 3×3 positions column by column, left
                             // then centre then right, each from top to bottom. An unknown index

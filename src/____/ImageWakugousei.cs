@@ -21,6 +21,7 @@ namespace 縮小革命
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
             System.Drawing.Pen p = new System.Drawing.Pen(Properties.Settings.Default.Effect_WakuGousei_colorDialog, (int)Properties.Settings.Default.Effect_WakuGousei_Size);
             g.DrawRectangle(p, 0, 0, w2 - 1, h2 - 1);
+            p.Dispose();
             g.Dispose();
 
             MinImg = new System.Drawing.Bitmap(newImage);

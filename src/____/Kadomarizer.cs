@@ -30,6 +30,7 @@ namespace 縮小革命
                     // The background is filled before the clip is set, so it remains visible only
                     // outside the rounded outline.
                     g.FillRectangle(backBrush, 0, 0, width, height);
+                    backBrush.Dispose();
 
                     g.SmoothingMode = SmoothingMode.HighQuality;
                     g.PixelOffsetMode = PixelOffsetMode.HighQuality;
@@ -43,6 +44,7 @@ namespace 縮小革命
 
                     //角丸めを施した画像の描画
                     g.DrawImage(original, 0, 0, width, height);
+                    rr_G_path.Dispose();
                     g.Dispose();
 
 

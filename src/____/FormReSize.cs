@@ -454,7 +454,7 @@ namespace 縮小革命
                         // num is the image's height/width ratio and num2 is the target box's
                         // height/width ratio. If the image is relatively taller than the box, it
                         // is scaled to the box width; otherwise it is scaled to the box height.
-                        // Either way it then fits inside the box before being padded.
+                        // Either way it then covers the box, and the canvas cuts off the rest.
                         double num = (double)MinImg.img.Height / (double)MinImg.img.Width;
                         double num2 = (double)(縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight / 縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth);
                         aspectH = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight;
@@ -476,14 +476,18 @@ namespace 縮小革命
                         }
                         // Turn is forced to -1 for this second resize, so the first pass's
                         // rotation setting is not applied again to the already-resized image.
-                        // It is set back afterwards for the next file's first pass.
+                        // It is set back afterwards for the next file's first pass, together with
+                        // the full-size mode set before the loop.
                         syukukakuImageResizer.Turn = -1;
                         MinImg.img = new Bitmap(syukukakuImageResizer.GetBitmap(MinImg.img));
                         syukukakuImageResizer.minImg.Dispose();
                         syukukakuImageResizer.Turn = 縮小革命.Properties.Settings.Default.Basic_Turn_radioButton;
+                        syukukakuImageResizer.SizeHeight = 0;
+                        syukukakuImageResizer.SizeWidth = 0;
+                        syukukakuImageResizer.TransMode = ImageTransSizeTipe.長辺基準;
                         // The canvas is created at exactly aspectW×aspectH and cleared to white.
                         // The resized image is then drawn onto it at the offset chosen by
-                        // Aspect_Position_radioButton, leaving white padding on the short side.
+                        // Aspect_Position_radioButton, which picks the part of the picture kept.
                         img = new Bitmap(MinImg.img, aspectW, aspectH);
                         Graphics graphics = Graphics.FromImage(img);
                         graphics.Clear(Color.White);
@@ -540,6 +544,8 @@ namespace 縮小革命
                             num4 = aspectH - height + num5;
                         }
                         graphics.DrawImage(MinImg.img, num3, num4, MinImg.img.Width, MinImg.img.Height);
+                        graphics.Dispose();
+                        MinImg.img.Dispose();
                         MinImg.img = img;
                     }
                     // The HSI adjustment runs only when the form was opened through the g/h/s/i
@@ -550,7 +556,7 @@ namespace 縮小革命
                         Bitmap bitmap = new Bitmap(MinImg.img);
                         if (ImgG != 1f)
                         {
-                            MinImg.img = new Bitmap(CreateGammaAdjustedImage(bitmap, ImgG));
+                            MinImg.img = (Bitmap)CreateGammaAdjustedImage(bitmap, ImgG);
                         }
                         bitmap.Dispose();
                         GetRGBs getRGBs = new GetRGBs(MinImg.img);
@@ -691,13 +697,17 @@ namespace 縮小革命
                                 // becomes 400×200. Mode 2 does the same from the photo's height.
                                 int width2 = (int)((decimal)MinImg.img.Width * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown1 / 100m);
                                 int height2 = width2 * bitmap2.Height / bitmap2.Width;
-                                bitmap2 = new ImageResize(bitmap2, width2, height2, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
+                                Bitmap bitmap4 = bitmap2;
+                                bitmap2 = new ImageResize(bitmap4, width2, height2, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
+                                bitmap4.Dispose();
                             }
                             else if (縮小革命.Properties.Settings.Default.ImgWatermark_Resize_radioButton == 2)
                             {
                                 int height3 = (int)((decimal)MinImg.img.Height * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100m);
                                 int width3 = bitmap2.Width * height3 / bitmap2.Height;
-                                bitmap2 = new ImageResize(bitmap2, width3, height3, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
+                                Bitmap bitmap5 = bitmap2;
+                                bitmap2 = new ImageResize(bitmap5, width3, height3, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
+                                bitmap5.Dispose();
                             }
                             // The radio index maps to the 3×3 positions column by column, left
                             // then centre then right, each from top to bottom. An unknown index
@@ -1041,10 +1051,15 @@ namespace 縮小革命
                             }
                             else if (propertyItem2.Id == 36867)
                             {
-                                // The capture date is shown as yyyy/MM/dd. Unlike the file-name
-                                // path, this parse has no local catch, so a malformed date would
-                                // end this file in the outer handlers.
-                                str7 = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem2.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
+                                // The capture date is shown as yyyy/MM/dd. As in the file-name
+                                // path, a blank or malformed date is ignored and left out.
+                                try
+                                {
+                                    str7 = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem2.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
+                                }
+                                catch (FormatException)
+                                {
+                                }
                             }
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi2)
@@ -1620,10 +1635,17 @@ namespace 縮小革命
                         foreach (PropertyItem propertyItem11 in MinImg.exif)
                         {
                             // In mode 2 only an ASCII-typed DateTimeOriginal is used. If there is
-                            // none, the source creation time read above is kept.
+                            // none, or it is blank or malformed, the source creation time read
+                            // above is kept.
                             if (propertyItem11.Id == 36867 && propertyItem11.Type == 2)
                             {
-                                creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem11.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
+                                try
+                                {
+                                    creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem11.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
+                                }
+                                catch (FormatException)
+                                {
+                                }
                             }
                         }
                         File.SetCreationTime(MinImg.saveAddress, creationTime);

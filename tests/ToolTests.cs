@@ -70,6 +70,29 @@ namespace 縮小革命.Tests
         }
 
         [Fact]
+        public void CollarspaceTakesNoClickWhileTheNextRoundIsDrawn()
+        {
+            string file = SaveImage("a.png", 40, 30, Color.Green);
+            using (Forms.FormResizeCollarspace form = new Forms.FormResizeCollarspace(file))
+            {
+                form.Show();
+                Func<string, object> field = name => typeof(Forms.FormResizeCollarspace).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Action<string> click = name => typeof(Forms.FormResizeCollarspace).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                PictureBox box2 = (PictureBox)field("pictureBox002");
+                // The user clicks box 2 while round two is still being drawn; a disabled box gets no click.
+                form.BeginInvoke(new Action(() => { if (box2.Enabled) { click("pictureBox002_Click"); } }));
+                click("pictureBox001_Click");
+                Assert.Equal(2, field("step"));
+                Assert.Equal(0f, field("S"));
+
+                Assert.True(box2.Enabled);
+                click("pictureBox002_Click");
+                Assert.Equal(3, field("step"));
+                Assert.Equal(-0.1f, (float)field("S"), 3);
+            }
+        }
+
+        [Fact]
         public void ImgListShowsTheNewestHistoryFirstAndClearsTheOwnersFlag()
         {
             string red = SaveImage("red.png", 10, 10, Color.Red);

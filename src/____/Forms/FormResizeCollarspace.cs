@@ -140,6 +140,8 @@ namespace 縮小革命.Forms
         /// </summary>
         private void SecondReDepiction()
         {
+            // The boxes take no clicks until all 25 previews of this round are drawn.
+            this.Enabled = false;
 
             this.labelTitle.Text = "簡単画質調整変換　　ステップ２：明るさ,コントラスト調整";
 
@@ -172,10 +174,12 @@ namespace 縮小革命.Forms
             setImg23(G, 0, Vbias * 0, Ibias * 2);
             setImg24(G, 0, Vbias * 1, Ibias * 2);
             setImg25(G, 0, Vbias * 2, Ibias * 2);
+            this.Enabled = true;
         }
 
         private void ThirdReDepiction()
         {
+            this.Enabled = false;
 
             this.labelTitle.Text = "簡単画質調整変換　　ステップ３：色合い調整";
 
@@ -208,6 +212,7 @@ namespace 縮小革命.Forms
             setImg23(G, 20, S, I);
             setImg24(G, 22, S, I);
             setImg25(G, 24, S, I);
+            this.Enabled = true;
         }
 
         #region setImg
@@ -358,7 +363,11 @@ namespace 縮小革命.Forms
             // away from its 1 / gammaValue division.
             if (g != 0)
             {
-                OB1 = new System.Drawing.Bitmap(CreateGammaAdjustedImage(OB1, g));
+                using (System.Drawing.Bitmap OB0 = OB1)
+                using (Image gammaImage = CreateGammaAdjustedImage(OB0, g))
+                {
+                    OB1 = new System.Drawing.Bitmap(gammaImage);
+                }
             }
 
             //一旦画像をバイト配列にセット
@@ -418,14 +427,15 @@ namespace 縮小革命.Forms
             // The new bitmap has the same size as the input, and the whole source rectangle is
             // drawn 1:1 through the attributes.
             Bitmap ret = new Bitmap(img.Width, img.Height);
-            Graphics g = Graphics.FromImage(ret);
-            ImageAttributes ia = new ImageAttributes();
-            // Ganma値を設定
-            ia.SetGamma(1.0f / gammaValue);
-            // Gamma適応値を反映
-            g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, ia
-                );
-            g.Dispose();
+            using (Graphics g = Graphics.FromImage(ret))
+            using (ImageAttributes ia = new ImageAttributes())
+            {
+                // Ganma値を設定
+                ia.SetGamma(1.0f / gammaValue);
+                // Gamma適応値を反映
+                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, ia
+                    );
+            }
 
             return ret;
         }

@@ -154,7 +154,7 @@ namespace 縮小革命
                 {
                     // The reader is closed here too when a read fails; setting the menu texts is
                     // not undone.
-                    sr.Close(); //読み込んだファイルを閉じる
+                    sr?.Close(); //読み込んだファイルを閉じる
                 }
             }
             #endregion 設定記憶
@@ -358,7 +358,7 @@ namespace 縮小革命
 
                 #region クリップボードの画像を一時ファイルとして保存して、再度呼び出しで順次変換する場合
                 //画像が存在したら一・保存してファイルデータを取得して、FormReSizeを呼び出して変換処理
-                if ((iData.GetData("PNG") != null | Clipboard.GetImage() != null | GetEnhMetafileOnClipboard(Handle) != null) && CB_filenames.GetLength(0) <= 0) //クリップボードに画像だけが入ると
+                if ((iData.GetData("PNG") != null || Clipboard.GetImage() != null || GetEnhMetafileOnClipboard(Handle) != null) && CB_filenames.GetLength(0) <= 0) //クリップボードに画像だけが入ると
                 {
                     Image image_importCB = null;
 
@@ -418,29 +418,31 @@ namespace 縮小革命
 
                         //Png形式で、ディレクトリ、ファイル名を指定して保存する
                         bitmapCB.Save(Ifiles, System.Drawing.Imaging.ImageFormat.Png);
+                        bitmapCB.Dispose();
 
                         string[] filenames = new string[1];
                         filenames[0] = Ifiles;
 
                         //保存箇所の設定
+                        Form FormReSize;
                         if (Settings.Default.Basic_Place_radioButtonSavePlace == 0)
                         {
-                            // Save place 0 is switched to 1 only while FormReSize is constructed
-                            // and shown, then put back to 0, so a pasted image is written by the
+                            // Save place 0 is switched to 1 while FormReSize converts, and put back
+                            // to 0 when that window closes, so a pasted image is written by the
                             // place-1 rule without changing the user's saved choice.
                             Settings.Default.Basic_Place_radioButtonSavePlace = 1;
-                            Form FormReSize = new FormReSize(filenames);
+                            FormReSize = new FormReSize(filenames);
                             FormReSize.StartPosition = FormStartPosition.Manual;
                             FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
                             FormReSize.Show();//モードレス form　処理が終わってからMainを触れる
                             // The temporary PNG was already written from bitmapCB, so the source
                             // image is no longer needed once FormReSize has been started.
                             image_importCB.Dispose();
-                            Settings.Default.Basic_Place_radioButtonSavePlace = 0;
+                            FormReSize.FormClosed += (s, ev) => Settings.Default.Basic_Place_radioButtonSavePlace = 0;
                         }
                         else
                         {
-                            Form FormReSize = new FormReSize(filenames); //リサイズする画像出力ファイル名と
+                            FormReSize = new FormReSize(filenames); //リサイズする画像出力ファイル名と
                             FormReSize.StartPosition = FormStartPosition.Manual;
                             FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
                             FormReSize.Show();//モードレスフォーム　処理が終わってからMainを触れる
@@ -448,19 +450,22 @@ namespace 縮小革命
                         }
 
                         //クリップボード一時保存処理
-                        try
+                        FormReSize.FormClosed += (s, ev) =>
                         {
-                            if (Settings.Default.Form_Option_Clipboard_checkBox)
+                            try
                             {
-                                // The whole temporary folder is removed right after the modeless
-                                // FormReSize is shown, so it runs before that window has worked on
-                                // the file; any failure here is ignored.
-                                Directory.Delete(System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\縮小革命CB変換一時ファイル", true);
+                                if (Settings.Default.Form_Option_Clipboard_checkBox)
+                                {
+                                    // The whole temporary folder is removed once the modeless
+                                    // FormReSize has closed, so after that window has worked on
+                                    // the file; any failure here is ignored.
+                                    Directory.Delete(System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\縮小革命CB変換一時ファイル", true);
+                                }
                             }
-                        }
-                        catch (Exception)
-                        {
-                        }
+                            catch (Exception)
+                            {
+                            }
+                        };
 
 
 
@@ -520,11 +525,12 @@ namespace 縮小革命
                 {
                     // Returns nonzero when CF_ENHMETAFILE is on the clipboard; GetClipboardData is
                     // called only then, so the handle given to Metafile is never taken for a
-                    // missing format.
+                    // missing format. The handle stays the clipboard's, so Metafile must not
+                    // delete it.
                     if (IsClipboardFormatAvailable(CF_ENHMETAFILE) != 0)  //クリップボードの中に拡張メタファイル形式での配置が含まれれば
                     {
                         //メタファイルへのハンドルを返すGetClipboardData() で取得したハンドルを GDI+ のクラスのコンストラクタにつぎ込んでオブジェクトにしちゃいます
-                        i = new Metafile(GetClipboardData(CF_ENHMETAFILE), true);
+                        i = new Metafile(GetClipboardData(CF_ENHMETAFILE), false);
                     }
                 }
                 finally
@@ -581,7 +587,7 @@ namespace 縮小革命
             panelBackColorCheck();
 
             // Algorithm values 0, 3 and 6 map to combo box indexes 0, 1 and 2. Any other value
-            // resets the size mode setting instead and leaves the combo box as designed.
+            // resets the algorithm to 0 and shows it in the combo box.
             if (Settings.Default.ex_Algorithm_radioButton == 0)
             {
                 Basic_Size_comboBoxHokan.SelectedIndex = 0;
@@ -596,7 +602,7 @@ namespace 縮小革命
             }
             else
             {
-                Settings.Default.Basic_Size_comboBoxSizeMode = 0;
+                Basic_Size_comboBoxHokan.SelectedIndex = 0;
             }
 
             #region サイズ関連

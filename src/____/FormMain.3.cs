@@ -942,7 +942,9 @@ namespace 縮小革命
                 this.ImgWatermark_OpenImg_textBox.Text = ImgWatermark_openFileDialog.FileName;
                 try
                 {
+                    Image oldImage = this.ImgWatermark_OpenImg_pictureBox.Image;
                     this.ImgWatermark_OpenImg_pictureBox.Image = new Bitmap(this.ImgWatermark_OpenImg_textBox.Text);
+                    oldImage?.Dispose();
                 }
                 catch (Exception)
                 {

@@ -46,8 +46,8 @@ namespace 縮小革命
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     bmp.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
-                    bmp.Dispose();
                 }
+                bmp.Dispose();
             }
             catch
             {
@@ -69,6 +69,7 @@ namespace 縮小革命
                         "【クリップボード上の画像サイズ】\r\n" +
                       "横：" + img.Width.ToString() + "px\r\n" +
                       "縦：" + img.Height.ToString() + "px", "クリップボード上の画像の大きさ") { StartPosition = FormStartPosition.CenterParent };
+                    img.Dispose();
                     messageBox.ShowDialog();
                 }
                 else

@@ -107,6 +107,7 @@ namespace 縮小革命
 				this.groupBox4.Enabled = true;
 				// Turning manual mode on copies the current slider value into the quality setting.
 				縮小革命.Properties.Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality = this.Form_Basic_JpegQualitySetting_trackBarJpegQuality.Value;
+				this.labelQuality.Text = this.Form_Basic_JpegQualitySetting_trackBarJpegQuality.Value.ToString();
 			} else {
 				this.groupBox.Enabled = false;
 				this.groupBox1.Enabled = false;

@@ -587,8 +587,15 @@ namespace 縮小革命
             // field names. Renaming Setting800, moving it to another namespace or assembly, or
             // renaming its fields makes files written before the change fail to load or lose those
             // values.
-            object obj = bf.Deserialize(fs);
-            fs.Close();
+            object obj;
+            try
+            {
+                obj = bf.Deserialize(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             return obj;
         }
 
@@ -605,8 +612,14 @@ namespace 縮小革命
                 new BinaryFormatter();
             // No binder is set for writing, so the full type names go into the file, and those are
             // the names BindToType receives when the file is read back.
-            bf.Serialize(fs, obj);
-            fs.Close();
+            try
+            {
+                bf.Serialize(fs, obj);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         // Only the types a settings file can contain may be read back.

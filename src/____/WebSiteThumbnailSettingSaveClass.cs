@@ -65,15 +65,21 @@ namespace 縮小革命
 
         public static object LoadFromBinaryFile(string path)
         {
-            // If Deserialize throws, fs is not closed and the file stays open until finalization.
             FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
             BinaryFormatter bf = new BinaryFormatter();
             // The binder restricts which types may be deserialized: SettingWEB, primitives,
             // decimal and string. Any other type named in the stream throws
             // SerializationException.
             bf.Binder = new SettingWEBBinder();
-            object obj = bf.Deserialize(fs);
-            fs.Close();
+            object obj;
+            try
+            {
+                obj = bf.Deserialize(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
 
             return obj;
         }
@@ -84,8 +90,14 @@ namespace 縮小革命
             // or empty file behind.
             FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);
             BinaryFormatter bf = new BinaryFormatter();
-            bf.Serialize(fs, obj);
-            fs.Close();
+            try
+            {
+                bf.Serialize(fs, obj);
+            }
+            finally
+            {
+                fs.Close();
+            }
         }
 
         //設定ファイルの読み込みではSettingWEBと基本型だけを許可する

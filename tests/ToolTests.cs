@@ -78,9 +78,11 @@ namespace 縮小革命.Tests
                 form.Show();
                 Func<string, object> field = name => typeof(Forms.FormResizeCollarspace).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Action<string> click = name => typeof(Forms.FormResizeCollarspace).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-                PictureBox box2 = (PictureBox)field("pictureBox002");
-                // The user clicks box 2 while round two is still being drawn; a disabled box gets no click.
-                form.BeginInvoke(new Action(() => { if (box2.Enabled) { click("pictureBox002_Click"); } }));
+                PictureBox box1 = (PictureBox)field("pictureBox001"), box2 = (PictureBox)field("pictureBox002");
+                // The user clicks box 2 while round two is still being drawn: the click goes to the box
+                // still holding the mouse capture, else to box 2 if it takes input.
+                form.BeginInvoke(new Action(() => { if (box1.Capture) { click("pictureBox001_Click"); } else if (box2.Enabled) { click("pictureBox002_Click"); } }));
+                box1.Capture = true;
                 click("pictureBox001_Click");
                 Assert.Equal(2, field("step"));
                 Assert.Equal(0f, field("S"));

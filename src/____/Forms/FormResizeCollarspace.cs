@@ -140,8 +140,10 @@ namespace 縮小革命.Forms
         /// </summary>
         private void SecondReDepiction()
         {
-            // The boxes take no clicks until all 25 previews of this round are drawn.
+            // The boxes take no clicks until all 25 previews of this round are drawn; the clicked
+            // box also gives up its mouse capture, so a second click cannot reach it that way.
             this.Enabled = false;
+            foreach (Control c in this.Controls) { c.Capture = false; }
 
             this.labelTitle.Text = "簡単画質調整変換　　ステップ２：明るさ,コントラスト調整";
 
@@ -180,6 +182,7 @@ namespace 縮小革命.Forms
         private void ThirdReDepiction()
         {
             this.Enabled = false;
+            foreach (Control c in this.Controls) { c.Capture = false; }
 
             this.labelTitle.Text = "簡単画質調整変換　　ステップ３：色合い調整";
 

@@ -82,7 +82,7 @@ namespace 縮小革命.Tests
                 // The user clicks box 2 while round two is still being drawn: the click goes to the box
                 // still holding the mouse capture, else to box 2 if it takes input.
                 form.BeginInvoke(new Action(() => { if (box1.Capture) { click("pictureBox001_Click"); } else if (box2.Enabled) { click("pictureBox002_Click"); } }));
-                box1.Capture = true;
+                box1.Capture = true; // a press on box 1 takes the mouse capture
                 click("pictureBox001_Click");
                 Assert.Equal(2, field("step"));
                 Assert.Equal(0f, field("S"));

@@ -92,8 +92,8 @@ namespace 縮小革命
                 else
                 {
                     SettingFileFolder = SettingFileNameUsbMode;
-                    SettingSaveClass settingSaveClass2 = new SettingSaveClass();
-                    settingSaveClass2.Open(SettingFileNameUsbMode + SettingFileName);
+                    SettingSaveClass settingSaveClass = new SettingSaveClass();
+                    settingSaveClass.Open(SettingFileNameUsbMode + SettingFileName);
                 }
             }
             catch (Exception)
@@ -121,15 +121,15 @@ namespace 縮小革命
             }
             catch (Exception)
             {
-                FormMessageBox formMessageBox2 = new FormMessageBox("Exif_Img.jpgがありません．\r\n再インストールするか，Exif情報を持った画像ファイルをExif_Img.jpgと名前を変えて，実行ファイルと同じフォルダに置いてください．", "Exif処理用画像がプログラムと同じフォルダにありません．")
+                FormMessageBox formMessageBox = new FormMessageBox("Exif_Img.jpgがありません．\r\n再インストールするか，Exif情報を持った画像ファイルをExif_Img.jpgと名前を変えて，実行ファイルと同じフォルダに置いてください．", "Exif処理用画像がプログラムと同じフォルダにありません．")
                 {
                     StartPosition = FormStartPosition.Manual
                 };
                 Point location = Location;
                 int x = location.X + 80;
                 location = Location;
-                formMessageBox2.Location = new Point(x, location.Y + 120);
-                formMessageBox2.ShowDialog();
+                formMessageBox.Location = new Point(x, location.Y + 120);
+                formMessageBox.ShowDialog();
                 Close();
             }
         }
@@ -331,7 +331,7 @@ namespace 縮小革命
                 syukukakuImageResizer.SizeWidth = 0;
                 syukukakuImageResizer.TransMode = ImageTransSizeTipe.長辺基準;
             }
-            string text = "";
+            string sourceBaseName = "";
             for (int i = 0; i < fileNames.Length; i++)
             {
                 try
@@ -347,7 +347,7 @@ namespace 縮小革命
                     // folder, for example openDirectory\a\b.jpg is saved into <out>\a.
                     MinImg.saveDirectory = Path.GetDirectoryName(fileNames[i].Replace(openDirectory, ""));
                     MinImg.fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fileNames[i]);
-                    text = Path.GetFileNameWithoutExtension(fileNames[i]);
+                    sourceBaseName = Path.GetFileNameWithoutExtension(fileNames[i]);
                     MinImg.extension = Path.GetExtension(fileNames[i]);
                     labelTransFileName.Text = string.Concat(new object[]
                     {
@@ -451,15 +451,15 @@ namespace 縮小革命
                         Bitmap img = null;
                         int aspectW = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth;
                         int aspectH = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight;
-                        // num is the image's height/width ratio and num2 is the target box's
+                        // imageRatio is the image's height/width ratio and boxRatio is the target box's
                         // height/width ratio. If the image is relatively taller than the box, it
                         // is scaled to the box width; otherwise it is scaled to the box height.
                         // Either way it then covers the box, and the canvas cuts off the rest.
-                        double num = (double)MinImg.img.Height / (double)MinImg.img.Width;
-                        double num2 = (double)(縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight / 縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth);
+                        double imageRatio = (double)MinImg.img.Height / (double)MinImg.img.Width;
+                        double boxRatio = (double)(縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight / 縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth);
                         aspectH = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownHeight;
                         aspectW = (int)縮小革命.Properties.Settings.Default.Aspect_Size_numericUpDownWidth;
-                        if (num > num2)
+                        if (imageRatio > boxRatio)
                         {
                             // In these two branches SizeWidth carries the single target length for
                             // the chosen 横幅基準 or 縦幅基準 mode. SizeHeight is set to 1 as a
@@ -491,59 +491,59 @@ namespace 縮小革命
                         img = new Bitmap(MinImg.img, aspectW, aspectH);
                         Graphics graphics = Graphics.FromImage(img);
                         graphics.Clear(Color.White);
-                        int num3 = 0;
-                        int num4 = 0;
-                        int num5 = 0;
-                        int num6 = 0;
+                        int offsetX = 0;
+                        int offsetY = 0;
+                        int extraOffsetY = 0;
+                        int extraOffsetX = 0;
                         int height = MinImg.img.Height;
                         int width = MinImg.img.Width;
                         // Positions 1 to 8 place the image on a 3×3 grid. Columns are left (1, 2),
                         // centre (3, 4, 5) and right (6, 7, 8), and within each column the order
                         // is top, middle, bottom. Any other value, including 0, leaves the offsets
-                        // at 0, which is top-left. num5 and num6 are extra offsets that stay 0
+                        // at 0, which is top-left. extraOffsetY and extraOffsetX are extra offsets that stay 0
                         // here. Example: on a 1000×1000 canvas with an 800×600 image, position 4
                         // gives x = 500-400 = 100 and y = 500-300 = 200.
                         if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 1)
                         {
-                            num3 = num6;
-                            num4 = aspectH / 2 - height / 2 + num5;
+                            offsetX = extraOffsetX;
+                            offsetY = aspectH / 2 - height / 2 + extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 2)
                         {
-                            num4 = aspectH - height + num5;
-                            num3 = num6;
+                            offsetY = aspectH - height + extraOffsetY;
+                            offsetX = extraOffsetX;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 3)
                         {
-                            num3 = aspectW / 2 - width / 2;
-                            num4 = num5;
+                            offsetX = aspectW / 2 - width / 2;
+                            offsetY = extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 4)
                         {
-                            num3 = aspectW / 2 - width / 2 + num6;
-                            num4 = aspectH / 2 - height / 2 + num5;
+                            offsetX = aspectW / 2 - width / 2 + extraOffsetX;
+                            offsetY = aspectH / 2 - height / 2 + extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 5)
                         {
-                            num3 = aspectW / 2 - width / 2 + num6;
-                            num4 = aspectH - height + num5;
+                            offsetX = aspectW / 2 - width / 2 + extraOffsetX;
+                            offsetY = aspectH - height + extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 6)
                         {
-                            num3 = aspectW - width + num6;
-                            num4 = num5;
+                            offsetX = aspectW - width + extraOffsetX;
+                            offsetY = extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 7)
                         {
-                            num3 = aspectW - width + num6;
-                            num4 = aspectH / 2 - height / 2 + num5;
+                            offsetX = aspectW - width + extraOffsetX;
+                            offsetY = aspectH / 2 - height / 2 + extraOffsetY;
                         }
                         else if (縮小革命.Properties.Settings.Default.Aspect_Position_radioButton == 8)
                         {
-                            num3 = aspectW - width + num6;
-                            num4 = aspectH - height + num5;
+                            offsetX = aspectW - width + extraOffsetX;
+                            offsetY = aspectH - height + extraOffsetY;
                         }
-                        graphics.DrawImage(MinImg.img, num3, num4, MinImg.img.Width, MinImg.img.Height);
+                        graphics.DrawImage(MinImg.img, offsetX, offsetY, MinImg.img.Width, MinImg.img.Height);
                         graphics.Dispose();
                         MinImg.img.Dispose();
                         MinImg.img = img;
@@ -563,59 +563,59 @@ namespace 縮小革命
                         byte[,] rgbs = getRGBs.RGBs;
                         // Each row of rgbs is one pixel's R, G and B values. They are converted to
                         // hue, saturation and intensity so the offsets can be added per channel.
-                        float[,] array = new float[rgbs.GetLength(0), 3];
+                        float[,] hsiValues = new float[rgbs.GetLength(0), 3];
                         for (int j = 0; j < rgbs.GetLength(0); j++)
                         {
                             HsiColor hsiColor;
                             hsiColor = HsiColor.FromRgb(Color.FromArgb((int)rgbs[j, 0], (int)rgbs[j, 1], (int)rgbs[j, 2]));
-                            array[j, 0] = hsiColor.H;
-                            array[j, 1] = hsiColor.S;
-                            array[j, 2] = hsiColor.I;
+                            hsiValues[j, 0] = hsiColor.H;
+                            hsiValues[j, 1] = hsiColor.S;
+                            hsiValues[j, 2] = hsiColor.I;
                         }
-                        float[,] array2 = new float[rgbs.GetLength(0), 3];
-                        int[,] array3 = new int[rgbs.GetLength(0), 3];
+                        float[,] adjustedHsi = new float[rgbs.GetLength(0), 3];
+                        int[,] adjustedRgb = new int[rgbs.GetLength(0), 3];
                         for (int k = 0; k < rgbs.GetLength(0); k++)
                         {
                             // Hue is clamped to 0..359 rather than wrapped. A shift past 359
                             // therefore stops at 359 instead of wrapping round to red. Saturation
                             // and intensity are clamped to 0..1.
-                            array2[k, 0] = array[k, 0] + ImgH;
-                            if (array2[k, 0] < 0f)
+                            adjustedHsi[k, 0] = hsiValues[k, 0] + ImgH;
+                            if (adjustedHsi[k, 0] < 0f)
                             {
-                                array2[k, 0] = 0f;
+                                adjustedHsi[k, 0] = 0f;
                             }
-                            if (array2[k, 0] > 359f)
+                            if (adjustedHsi[k, 0] > 359f)
                             {
-                                array2[k, 0] = 359f;
+                                adjustedHsi[k, 0] = 359f;
                             }
-                            array2[k, 1] = array[k, 1] + ImgS;
-                            if (array2[k, 1] < 0f)
+                            adjustedHsi[k, 1] = hsiValues[k, 1] + ImgS;
+                            if (adjustedHsi[k, 1] < 0f)
                             {
-                                array2[k, 1] = 0f;
+                                adjustedHsi[k, 1] = 0f;
                             }
-                            if (array2[k, 1] > 1f)
+                            if (adjustedHsi[k, 1] > 1f)
                             {
-                                array2[k, 1] = 1f;
+                                adjustedHsi[k, 1] = 1f;
                             }
-                            array2[k, 2] = array[k, 2] + ImgI;
-                            if (array2[k, 2] < 0f)
+                            adjustedHsi[k, 2] = hsiValues[k, 2] + ImgI;
+                            if (adjustedHsi[k, 2] < 0f)
                             {
-                                array2[k, 2] = 0f;
+                                adjustedHsi[k, 2] = 0f;
                             }
-                            if (array2[k, 2] > 1f)
+                            if (adjustedHsi[k, 2] > 1f)
                             {
-                                array2[k, 2] = 1f;
+                                adjustedHsi[k, 2] = 1f;
                             }
-                            Color color = HsiColor.ToRgb(new HsiColor(array2[k, 0], array2[k, 1], array2[k, 2]));
-                            array3[k, 0] = (int)color.R;
-                            array3[k, 1] = (int)color.G;
-                            array3[k, 2] = (int)color.B;
+                            Color color = HsiColor.ToRgb(new HsiColor(adjustedHsi[k, 0], adjustedHsi[k, 1], adjustedHsi[k, 2]));
+                            adjustedRgb[k, 0] = (int)color.R;
+                            adjustedRgb[k, 1] = (int)color.G;
+                            adjustedRgb[k, 2] = (int)color.B;
                         }
                         // The adjusted pixel values are written into a copy of the current image,
                         // which supplies the size and format. The copy is disposed once the new
                         // bitmap has been made from the result.
                         Bitmap srcImg = new Bitmap(MinImg.img);
-                        ImageSignalToBitmap imageSignalToBitmap = new ImageSignalToBitmap(srcImg, array3);
+                        ImageSignalToBitmap imageSignalToBitmap = new ImageSignalToBitmap(srcImg, adjustedRgb);
                         MinImg.img = new Bitmap(imageSignalToBitmap.GetBitmapImg());
                         srcImg.Dispose();
                     }
@@ -642,23 +642,23 @@ namespace 縮小革命
                     }
                     if (縮小革命.Properties.Settings.Default.Effect_ImgEffect_radioButton != 0 && !縮小革命.Properties.Settings.Default.checkBoxSimpleMode)
                     {
-                        ImageEffect imageEffect2 = new ImageEffect(MinImg.img);
+                        ImageEffect imageEffect = new ImageEffect(MinImg.img);
                         switch (縮小革命.Properties.Settings.Default.Effect_ImgEffect_radioButton)
                         {
                             case 1:
-                                imageEffect2.GrayScale();
+                                imageEffect.GrayScale();
                                 break;
                             case 2:
-                                imageEffect2.Sepia();
+                                imageEffect.Sepia();
                                 break;
                             case 3:
-                                imageEffect2.NegaPosi();
+                                imageEffect.NegaPosi();
                                 break;
                             case 4:
-                                imageEffect2.ToyCamera(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Resources_IMG\\ToyCameraEffect.png");
+                                imageEffect.ToyCamera(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Resources_IMG\\ToyCameraEffect.png");
                                 break;
                         }
-                        MinImg.img = imageEffect2.BitmapImg;
+                        MinImg.img = imageEffect.BitmapImg;
                     }
                     if (縮小革命.Properties.Settings.Default.Effect_Kadomarume_checkBox && !縮小革命.Properties.Settings.Default.checkBoxSimpleMode)
                     {
@@ -688,26 +688,26 @@ namespace 縮小革命
                     {
                         try
                         {
-                            Bitmap bitmap2 = new Bitmap(縮小革命.Properties.Settings.Default.ImgWatermark_OpenImg_textBox);
+                            Bitmap watermarkImage = new Bitmap(縮小革命.Properties.Settings.Default.ImgWatermark_OpenImg_textBox);
                             if (縮小革命.Properties.Settings.Default.ImgWatermark_Resize_radioButton == 1)
                             {
                                 // Watermark size mode 1 scales the mark to a percentage of the
                                 // photo's width and keeps the mark's aspect ratio. For example,
                                 // 20% of a 2000 px photo is 400 px wide, and a 300×150 mark
                                 // becomes 400×200. Mode 2 does the same from the photo's height.
-                                int width2 = (int)((decimal)MinImg.img.Width * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown1 / 100m);
-                                int height2 = width2 * bitmap2.Height / bitmap2.Width;
-                                Bitmap bitmap4 = bitmap2;
-                                bitmap2 = new ImageResize(bitmap4, width2, height2, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
-                                bitmap4.Dispose();
+                                int scaledWidth = (int)((decimal)MinImg.img.Width * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown1 / 100m);
+                                int scaledHeight = scaledWidth * watermarkImage.Height / watermarkImage.Width;
+                                Bitmap unscaledWatermark = watermarkImage;
+                                watermarkImage = new ImageResize(unscaledWatermark, scaledWidth, scaledHeight, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, true).ResizeBitmap;
+                                unscaledWatermark.Dispose();
                             }
                             else if (縮小革命.Properties.Settings.Default.ImgWatermark_Resize_radioButton == 2)
                             {
-                                int height3 = (int)((decimal)MinImg.img.Height * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100m);
-                                int width3 = bitmap2.Width * height3 / bitmap2.Height;
-                                Bitmap bitmap5 = bitmap2;
-                                bitmap2 = new ImageResize(bitmap5, width3, height3, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
-                                bitmap5.Dispose();
+                                int scaledHeight = (int)((decimal)MinImg.img.Height * 縮小革命.Properties.Settings.Default.ImgWatermark_Resize_numericUpDown2 / 100m);
+                                int scaledWidth = watermarkImage.Width * scaledHeight / watermarkImage.Height;
+                                Bitmap unscaledWatermark = watermarkImage;
+                                watermarkImage = new ImageResize(unscaledWatermark, scaledWidth, scaledHeight, Norretra.Syukukaku.PixelInterpolationMode.DotNetNearestNeighbor, true).ResizeBitmap;
+                                unscaledWatermark.Dispose();
                             }
                             // The radio index maps to the 3×3 positions column by column, left
                             // then centre then right, each from top to bottom. An unknown index
@@ -744,7 +744,7 @@ namespace 縮小革命
                                     break;
                             }
                             ImageWatermark imageWatermark = new ImageWatermark(MinImg.img);
-                            imageWatermark.ImgWatermark(bitmap2, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Transparent_numericUpDown, watermarkPosition, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownWidth, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownHeight);
+                            imageWatermark.ImgWatermark(watermarkImage, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Transparent_numericUpDown, watermarkPosition, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownWidth, (int)縮小革命.Properties.Settings.Default.ImgWatermark_Position_numericUpDownHeight);
                         }
                         catch (Exception)
                         {
@@ -768,13 +768,13 @@ namespace 縮小革命
                         Font font = new Font(縮小革命.Properties.Settings.Default.TextWatermark_Font_fontDialog.FontFamily, 縮小革命.Properties.Settings.Default.TextWatermark_Font_fontDialog.Size, 縮小革命.Properties.Settings.Default.TextWatermark_Font_fontDialog.Style);
                         // The transparency setting is used as the alpha channel, so it must be
                         // between 0 and 255, or Color.FromArgb throws.
-                        Color color2 = Color.FromArgb((int)縮小革命.Properties.Settings.Default.TextWatermark_Transparent_numericUpDown, 縮小革命.Properties.Settings.Default.TextWatermark_Font_colorDialog);
-                        ImageWatermark imageWatermark2 = new ImageWatermark(MinImg.img);
+                        Color textColor = Color.FromArgb((int)縮小革命.Properties.Settings.Default.TextWatermark_Transparent_numericUpDown, 縮小革命.Properties.Settings.Default.TextWatermark_Font_colorDialog);
+                        ImageWatermark textWatermark = new ImageWatermark(MinImg.img);
                         // MakeBlank runs before TextWatermark so the margin exists when the text
                         // is placed.
                         if (縮小革命.Properties.Settings.Default.TextWatermark_Position_checkBoxMargin)
                         {
-                            imageWatermark2.MakeBlank(縮小革命.Properties.Settings.Default.TextWatermark_Margin_colorDialog);
+                            textWatermark.MakeBlank(縮小革命.Properties.Settings.Default.TextWatermark_Margin_colorDialog);
                         }
                         Norretra.Syukukaku.WatermarkPosition position = Norretra.Syukukaku.WatermarkPosition.左上;
                         switch (縮小革命.Properties.Settings.Default.TextWatermark_Position_radioButton)
@@ -814,248 +814,248 @@ namespace 縮小革命
                         }
                         if (縮小革命.Properties.Settings.Default.TextWatermark_huchitori_checkBox)
                         {
-                            imageWatermark2.Huchitori = true;
-                            imageWatermark2.HuchitoriColor = 縮小革命.Properties.Settings.Default.TextWatermark_huchitori_colorDialog;
-                            imageWatermark2.HuchitoriSize = (int)縮小革命.Properties.Settings.Default.TextWatermark_huchitori_numericUpDown;
+                            textWatermark.Huchitori = true;
+                            textWatermark.HuchitoriColor = 縮小革命.Properties.Settings.Default.TextWatermark_huchitori_colorDialog;
+                            textWatermark.HuchitoriSize = (int)縮小革命.Properties.Settings.Default.TextWatermark_huchitori_numericUpDown;
                         }
                         if (縮小革命.Properties.Settings.Default.TextWatermark_kage_checkBox)
                         {
-                            imageWatermark2.Kage = true;
-                            imageWatermark2.KageColor = 縮小革命.Properties.Settings.Default.TextWatermark_kage_colorDialog;
-                            imageWatermark2.KageX = (int)縮小革命.Properties.Settings.Default.TextWatermark_kageX_numericUpDown;
-                            imageWatermark2.KageY = (int)縮小革命.Properties.Settings.Default.TextWatermark_kageY_numericUpDown;
+                            textWatermark.Kage = true;
+                            textWatermark.KageColor = 縮小革命.Properties.Settings.Default.TextWatermark_kage_colorDialog;
+                            textWatermark.KageX = (int)縮小革命.Properties.Settings.Default.TextWatermark_kageX_numericUpDown;
+                            textWatermark.KageY = (int)縮小革命.Properties.Settings.Default.TextWatermark_kageY_numericUpDown;
                         }
                         if (!縮小革命.Properties.Settings.Default.TextWatermark_antialiasing_checkBox)
                         {
-                            imageWatermark2.Antialiasing = false;
+                            textWatermark.Antialiasing = false;
                         }
                         // The file name without extension, the extension and the source path are
                         // passed along with the Exif items. The watermark text is given both the
                         // photo's Exif data and the file-name parts.
-                        imageWatermark2.TextWatermark(縮小革命.Properties.Settings.Default.TextWatermark_Text_textBox, font, color2, MinImg.exif, position, (int)縮小革命.Properties.Settings.Default.TextWatermark_Position_numericUpDownWidth, (int)縮小革命.Properties.Settings.Default.TextWatermark_Position_numericUpDownHeight, 縮小革命.Properties.Settings.Default.TextWatermark_Text_checkBoxTextAliginCent, text, MinImg.extension, MinImg.fileName);
+                        textWatermark.TextWatermark(縮小革命.Properties.Settings.Default.TextWatermark_Text_textBox, font, textColor, MinImg.exif, position, (int)縮小革命.Properties.Settings.Default.TextWatermark_Position_numericUpDownWidth, (int)縮小革命.Properties.Settings.Default.TextWatermark_Position_numericUpDownHeight, 縮小革命.Properties.Settings.Default.TextWatermark_Text_checkBoxTextAliginCent, sourceBaseName, MinImg.extension, MinImg.fileName);
                         // The watermarked bitmap is copied before OriginalBitmap is disposed, so
                         // MinImg.img does not point at a disposed image.
-                        MinImg.img = new Bitmap(imageWatermark2.OriginalBitmap);
-                        imageWatermark2.OriginalBitmap.Dispose();
+                        MinImg.img = new Bitmap(textWatermark.OriginalBitmap);
+                        textWatermark.OriginalBitmap.Dispose();
                     }
                     if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU)
                     {
-                        // flag marks portrait layout. Images taller than they are wide count as
+                        // isPortrait marks portrait layout. Images taller than they are wide count as
                         // portrait, and square images count only when the square option is on.
                         // Portrait uses the *_tate frame and font settings.
-                        bool flag = false;
+                        bool isPortrait = false;
                         if (MinImg.img.Height > MinImg.img.Width)
                         {
-                            flag = true;
+                            isPortrait = true;
                         }
                         else if (MinImg.img.Height == MinImg.img.Width && 縮小革命.Properties.Settings.Default.checkBoxExifWAKU_seihoukei)
                         {
-                            flag = true;
+                            isPortrait = true;
                         }
-                        int num7 = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1;
-                        if (flag)
+                        int bottomPercent = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1;
+                        if (isPortrait)
                         {
-                            num7 = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1Tate;
+                            bottomPercent = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1Tate;
                         }
                         // The side border and the top border are both frame4 percent of the image
                         // width, and the bottom band adds frame1 (or frame1Tate) percent of the
                         // image height. Example: a 2000×1500 image with frame4 = 2 and frame1 = 10
-                        // gives 40 px borders, num10 = 1650, and a 2080×1690 canvas.
-                        int num8 = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
-                        int num9 = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
-                        int num10 = (int)((double)MinImg.img.Height * ((double)num7 * 0.01 + 1.0));
-                        Bitmap bitmap3 = new Bitmap(MinImg.img.Width + num8 * 2, num10 + num9);
-                        Graphics graphics2 = Graphics.FromImage(bitmap3);
-                        SolidBrush solidBrush;
-                        SolidBrush solidBrush2;
+                        // gives 40 px borders, bandBottom = 1650, and a 2080×1690 canvas.
+                        int sideBorder = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
+                        int topBorder = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
+                        int bandBottom = (int)((double)MinImg.img.Height * ((double)bottomPercent * 0.01 + 1.0));
+                        Bitmap frameCanvas = new Bitmap(MinImg.img.Width + sideBorder * 2, bandBottom + topBorder);
+                        Graphics frameGraphics = Graphics.FromImage(frameCanvas);
+                        SolidBrush firstLineBrush;
+                        SolidBrush secondLineBrush;
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_kuro)
                         {
-                            graphics2.Clear(Color.Black);
-                            solidBrush = new SolidBrush(Color.FromArgb(255, 200, 200, 200));
-                            solidBrush2 = new SolidBrush(Color.FromArgb(255, 200, 200, 200));
+                            frameGraphics.Clear(Color.Black);
+                            firstLineBrush = new SolidBrush(Color.FromArgb(255, 200, 200, 200));
+                            secondLineBrush = new SolidBrush(Color.FromArgb(255, 200, 200, 200));
                         }
                         else
                         {
-                            graphics2.Clear(Color.White);
-                            solidBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
-                            solidBrush2 = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
+                            frameGraphics.Clear(Color.White);
+                            firstLineBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
+                            secondLineBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi6)
                         {
-                            ImageWatermark imageWatermark3 = new ImageWatermark(MinImg.img);
+                            ImageWatermark cornerWatermark = new ImageWatermark(MinImg.img);
                             FontFamily fontFamily = new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifF.FontFamily.Name);
                             // The font for the hyouzi6 text shrinks as the chosen font size grows:
                             // 18 minus half the size, and never below 1. The bottom band's height
                             // is divided by that, so a 12 pt choice gives 18-6 = 12 parts of the
                             // band.
-                            float num11 = 18f - (float)縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Size / 2f;
-                            if (num11 < 1f)
+                            float markParts = 18f - (float)縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Size / 2f;
+                            if (markParts < 1f)
                             {
-                                num11 = 1f;
+                                markParts = 1f;
                             }
-                            int num12 = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1;
+                            int markBandPercent = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1;
                             // This band height always uses frame1, even for portrait images, and
                             // is never below 1 px.
-                            float num13 = (float)((int)((double)MinImg.img.Height * ((double)num12 * 0.01 + 1.0)) - MinImg.img.Height) / num11;
-                            if (num13 < 1f)
+                            float markPixelHeight = (float)((int)((double)MinImg.img.Height * ((double)markBandPercent * 0.01 + 1.0)) - MinImg.img.Height) / markParts;
+                            if (markPixelHeight < 1f)
                             {
-                                num13 = 1f;
+                                markPixelHeight = 1f;
                             }
-                            FontFamily fontFamily2 = new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Name);
+                            FontFamily markFontFamily = new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Name);
                             // Dividing by DpiY/92 turns the pixel height into a point size that
                             // draws about that tall at the current DPI.
-                            float num14 = num13 / (graphics2.DpiY / 92f);
-                            Font font2 = new Font(fontFamily2, num14, 縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Style);
+                            float markFontSize = markPixelHeight / (frameGraphics.DpiY / 92f);
+                            Font markFont = new Font(markFontFamily, markFontSize, 縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Style);
                             // Negative offsets pull the text in from the bottom-right corner by
                             // its own size horizontally and by half of it vertically. The text is
                             // drawn at alpha 190.
-                            imageWatermark3.TextWatermark(縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi6, font2, Color.FromArgb(190, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.R, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.G, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.B), MinImg.exif, Norretra.Syukukaku.WatermarkPosition.右下, (int)(num14 * -1f), (int)(num14 * -1f / 2f), false, text, MinImg.extension, MinImg.fileName);
-                            MinImg.img = new Bitmap(imageWatermark3.OriginalBitmap);
-                            imageWatermark3.OriginalBitmap.Dispose();
+                            cornerWatermark.TextWatermark(縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi6, markFont, Color.FromArgb(190, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.R, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.G, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.B), MinImg.exif, Norretra.Syukukaku.WatermarkPosition.右下, (int)(markFontSize * -1f), (int)(markFontSize * -1f / 2f), false, sourceBaseName, MinImg.extension, MinImg.fileName);
+                            MinImg.img = new Bitmap(cornerWatermark.OriginalBitmap);
+                            cornerWatermark.OriginalBitmap.Dispose();
                         }
                         // The photo is drawn after any hyouzi6 text, so that text is part of the
                         // framed picture. It is offset by the border widths so it sits in the top
                         // of the frame.
-                        graphics2.SmoothingMode = SmoothingMode.None;
-                        graphics2.DrawImage(MinImg.img, num8, num9);
-                        string str = "";
-                        string str2 = "";
-                        string str3 = "";
-                        string str4 = "";
-                        string str5 = "";
-                        string str6 = "";
-                        string str7 = "";
-                        string str8 = "";
-                        string str9 = "";
-                        string str10 = "";
-                        // flag2 stays true unless the Exif data has a Make (271) or Model (272)
+                        frameGraphics.SmoothingMode = SmoothingMode.None;
+                        frameGraphics.DrawImage(MinImg.img, sideBorder, topBorder);
+                        string firstLine = "";
+                        string secondLine = "";
+                        string focalLength = "";
+                        string fNumber = "";
+                        string exposureTime = "";
+                        string isoSpeed = "";
+                        string captureDate = "";
+                        string make = "";
+                        string model = "";
+                        string lensModel = "";
+                        // noCameraTags stays true unless the Exif data has a Make (271) or Model (272)
                         // tag. Only then does the framed canvas replace the image, so images
                         // without camera data leave this stage unframed.
-                        bool flag2 = true;
-                        foreach (PropertyItem propertyItem2 in MinImg.exif)
+                        bool noCameraTags = true;
+                        foreach (PropertyItem exifItem in MinImg.exif)
                         {
-                            if (propertyItem2.Id == 271)
+                            if (exifItem.Id == 271)
                             {
                                 // Make is cleaned for display. The NUL and trailing spaces are
                                 // removed, and long maker names are shortened. Because Model is
                                 // handled separately, these rules depend on Make appearing first
                                 // to affect the brand checks below.
-                                str8 = Encoding.ASCII.GetString(propertyItem2.Value);
-                                str8 = str8.TrimEnd(new char[1]);
-                                str8 = str8.TrimEnd();
-                                str8 = str8.Replace("  ", "");
-                                str8 = str8.Replace("NIKON CORPORATION", "");
-                                str8 = str8.Replace("samsung", "Samsung");
-                                str8 = str8.Replace("OM Digital Solutions", "OM SYSTEM");
-                                str8 = str8.Replace("LEICA CAMERA AG", "LEICA");
-                                str8 = str8.Replace(" COMPANY, LTD.", "");
-                                str8 = str8.Replace(" COMPANY,LTD.", "");
-                                str8 = str8.Replace(" CO.,LTD", "");
-                                flag2 = false;
+                                make = Encoding.ASCII.GetString(exifItem.Value);
+                                make = make.TrimEnd(new char[1]);
+                                make = make.TrimEnd();
+                                make = make.Replace("  ", "");
+                                make = make.Replace("NIKON CORPORATION", "");
+                                make = make.Replace("samsung", "Samsung");
+                                make = make.Replace("OM Digital Solutions", "OM SYSTEM");
+                                make = make.Replace("LEICA CAMERA AG", "LEICA");
+                                make = make.Replace(" COMPANY, LTD.", "");
+                                make = make.Replace(" COMPANY,LTD.", "");
+                                make = make.Replace(" CO.,LTD", "");
+                                noCameraTags = false;
                             }
-                            else if (propertyItem2.Id == 272)
+                            else if (exifItem.Id == 272)
                             {
-                                flag2 = false;
-                                str9 = Encoding.ASCII.GetString(propertyItem2.Value);
-                                str9 = str9.TrimEnd(new char[1]);
-                                str9 = str9.Replace("  ", "");
-                                str9 = str9.Replace("NIKON", "Nikon");
-                                str9 = str9.Replace("Canon ", "");
-                                str9 = str9.Replace("DC-S", "LUMIX S");
-                                str9 = str9.Replace("DC-G", "LUMIX G");
+                                noCameraTags = false;
+                                model = Encoding.ASCII.GetString(exifItem.Value);
+                                model = model.TrimEnd(new char[1]);
+                                model = model.Replace("  ", "");
+                                model = model.Replace("NIKON", "Nikon");
+                                model = model.Replace("Canon ", "");
+                                model = model.Replace("DC-S", "LUMIX S");
+                                model = model.Replace("DC-G", "LUMIX G");
                                 // The SONY, LEICA and PENTAX model rewrites compare against the
                                 // cleaned Make, so they only take effect when tag 271 came before
-                                // tag 272 in the item list. Otherwise str8 is still empty here.
-                                if (str8 == "SONY")
+                                // tag 272 in the item list. Otherwise make is still empty here.
+                                if (make == "SONY")
                                 {
-                                    str9 = str9.Replace("ILCE-7", "α7");
-                                    str9 = str9.Replace("ILCE-1", "α1");
-                                    str9 = str9.Replace("ILCE-9", "α9");
-                                    str9 = str9.Replace("ILCE-5", "α5");
-                                    str9 = str9.Replace("ILCE-6", "α6");
-                                    str9 = str9.Replace("ILCE-3", "α3");
-                                    str9 = str9.Replace("ILCA-9", "α9");
-                                    str9 = str9.Replace("ILCA-7", "α7");
-                                    str9 = str9.Replace("ILCA-5", "α5");
+                                    model = model.Replace("ILCE-7", "α7");
+                                    model = model.Replace("ILCE-1", "α1");
+                                    model = model.Replace("ILCE-9", "α9");
+                                    model = model.Replace("ILCE-5", "α5");
+                                    model = model.Replace("ILCE-6", "α6");
+                                    model = model.Replace("ILCE-3", "α3");
+                                    model = model.Replace("ILCA-9", "α9");
+                                    model = model.Replace("ILCA-7", "α7");
+                                    model = model.Replace("ILCA-5", "α5");
                                     // These replacements run in order, so "M10" has already had
                                     // its "M1" part untouched but "M1" is not listed. The result
                                     // depends on this exact order.
-                                    str9 = str9.Replace("M2", " II");
-                                    str9 = str9.Replace("M3", " III");
-                                    str9 = str9.Replace("M4", " IV");
-                                    str9 = str9.Replace("M5", " V");
-                                    str9 = str9.Replace("M6", " VI");
-                                    str9 = str9.Replace("M7", " VII");
-                                    str9 = str9.Replace("M8", " VIII");
-                                    str9 = str9.Replace("M9", " IX");
-                                    str9 = str9.Replace("M10", " X");
+                                    model = model.Replace("M2", " II");
+                                    model = model.Replace("M3", " III");
+                                    model = model.Replace("M4", " IV");
+                                    model = model.Replace("M5", " V");
+                                    model = model.Replace("M6", " VI");
+                                    model = model.Replace("M7", " VII");
+                                    model = model.Replace("M8", " VIII");
+                                    model = model.Replace("M9", " IX");
+                                    model = model.Replace("M10", " X");
                                 }
-                                if (str8 == "LEICA")
+                                if (make == "LEICA")
                                 {
-                                    str9 = str9.Replace("LEICA ", "");
+                                    model = model.Replace("LEICA ", "");
                                 }
-                                if (str8 == "PENTAX")
+                                if (make == "PENTAX")
                                 {
-                                    str9 = str9.Replace("PENTAX ", "");
+                                    model = model.Replace("PENTAX ", "");
                                 }
                             }
-                            else if (propertyItem2.Id == 42036)
+                            else if (exifItem.Id == 42036)
                             {
                                 // Lens model text (42036) is shown only when its option is on,
                                 // and, if the landscape-only option is also on, only for
                                 // non-portrait images.
-                                if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi1 && ((!縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouziOp1) || (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouziOp1 && !flag)))
+                                if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi1 && ((!縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouziOp1) || (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouziOp1 && !isPortrait)))
                                 {
-                                    str10 = Encoding.ASCII.GetString(propertyItem2.Value);
+                                    lensModel = Encoding.ASCII.GetString(exifItem.Value);
                                 }
                             }
-                            else if (propertyItem2.Id == 37386)
+                            else if (exifItem.Id == 37386)
                             {
                                 // Rational values are stored as two 32-bit integers, numerator
                                 // then denominator. When the denominator is not 1, focal length is
                                 // divided out and gets "mm". When the denominator is 1, only the
                                 // numerator is shown, without "mm".
-                                if (BitConverter.ToInt32(propertyItem2.Value, 4) != 1)
+                                if (BitConverter.ToInt32(exifItem.Value, 4) != 1)
                                 {
-                                    double num15 = (double)BitConverter.ToInt32(propertyItem2.Value, 0) / (double)BitConverter.ToInt32(propertyItem2.Value, 4);
-                                    str3 = num15.ToString() + "mm";
+                                    double focalLengthMm = (double)BitConverter.ToInt32(exifItem.Value, 0) / (double)BitConverter.ToInt32(exifItem.Value, 4);
+                                    focalLength = focalLengthMm.ToString() + "mm";
                                 }
                                 else
                                 {
-                                    str3 = BitConverter.ToInt32(propertyItem2.Value, 0).ToString();
+                                    focalLength = BitConverter.ToInt32(exifItem.Value, 0).ToString();
                                 }
                             }
-                            else if (propertyItem2.Id == 33437)
+                            else if (exifItem.Id == 33437)
                             {
                                 // The F number is always numerator/denominator. For example, 28/10
                                 // shows as 2.8.
-                                str4 = ((double)BitConverter.ToInt32(propertyItem2.Value, 0) / (double)BitConverter.ToInt32(propertyItem2.Value, 4)).ToString();
+                                fNumber = ((double)BitConverter.ToInt32(exifItem.Value, 0) / (double)BitConverter.ToInt32(exifItem.Value, 4)).ToString();
                             }
-                            else if (propertyItem2.Id == 33434)
+                            else if (exifItem.Id == 33434)
                             {
                                 // Exposure time is kept as a fraction, for example "1/250", unless
                                 // the denominator is 1, in which case it shows a whole number of
                                 // seconds such as "2".
-                                if (BitConverter.ToInt32(propertyItem2.Value, 4) != 1)
+                                if (BitConverter.ToInt32(exifItem.Value, 4) != 1)
                                 {
-                                    str5 = BitConverter.ToInt32(propertyItem2.Value, 0).ToString() + "/" + BitConverter.ToInt32(propertyItem2.Value, 4).ToString();
+                                    exposureTime = BitConverter.ToInt32(exifItem.Value, 0).ToString() + "/" + BitConverter.ToInt32(exifItem.Value, 4).ToString();
                                 }
                                 else
                                 {
-                                    str5 = BitConverter.ToInt32(propertyItem2.Value, 0).ToString();
+                                    exposureTime = BitConverter.ToInt32(exifItem.Value, 0).ToString();
                                 }
                             }
-                            else if (propertyItem2.Id == 34855)
+                            else if (exifItem.Id == 34855)
                             {
-                                str6 = BitConverter.ToUInt16(propertyItem2.Value, 0).ToString();
+                                isoSpeed = BitConverter.ToUInt16(exifItem.Value, 0).ToString();
                             }
-                            else if (propertyItem2.Id == 36867)
+                            else if (exifItem.Id == 36867)
                             {
                                 // The capture date is shown as yyyy/MM/dd. As in the file-name
                                 // path, a blank or malformed date is ignored and left out.
                                 try
                                 {
-                                    str7 = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem2.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
+                                    captureDate = DateTime.ParseExact(Encoding.ASCII.GetString(exifItem.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null).ToString("yyyy/MM/dd");
                                 }
                                 catch (FormatException)
                                 {
@@ -1064,104 +1064,104 @@ namespace 縮小革命
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi2)
                         {
-                            str2 = str2 + str7 + " ";
+                            secondLine = secondLine + captureDate + " ";
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi4)
                         {
-                            str2 = str2 + 縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi4 + " ";
+                            secondLine = secondLine + 縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi4 + " ";
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi3)
                         {
                             // The settings line is formatted as "[<focal> F/<f> <exposure>s
                             // ISO<iso>]". Any tag that is absent leaves its part empty.
-                            str2 = str2 + "[" + str3 + " F/" + str4 + " " + str5 + "s ISO" + str6 + "]";
+                            secondLine = secondLine + "[" + focalLength + " F/" + fNumber + " " + exposureTime + "s ISO" + isoSpeed + "]";
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_hyouzi5)
                         {
-                            str2 = str2 + " " + 縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi5;
+                            secondLine = secondLine + " " + 縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi5;
                         }
                         // The override text boxes replace the Exif make, model or lens text and
                         // are applied after parsing, so they win even when the tag exists.
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_uwagaki1)
                         {
-                            str8 = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki1;
+                            make = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki1;
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_uwagaki2)
                         {
-                            str9 = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki2;
+                            model = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki2;
                         }
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_uwagaki3)
                         {
-                            str10 = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki3;
+                            lensModel = 縮小革命.Properties.Settings.Default.textBoxExifWAKU_uwagaki3;
                         }
-                        if (str8 != "")
+                        if (make != "")
                         {
-                            str += str8 + " ";
+                            firstLine += make + " ";
                         }
-                        if (str9 != "")
+                        if (model != "")
                         {
-                            str += str9;
+                            firstLine += model;
                         }
-                        if (str10 != "")
+                        if (lensModel != "")
                         {
-                            str = str + " | " + str10;
+                            firstLine = firstLine + " | " + lensModel;
                         }
                         // The caption font divides the bottom band into (6 - size setting) parts,
                         // so a larger setting gives a larger font. A setting of 6 would divide by
                         // zero, and settings above 6 give a negative divisor.
-                        float num16 = 6f - (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize1;
-                        if (flag)
+                        float captionParts = 6f - (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize1;
+                        if (isPortrait)
                         {
-                            num16 = 6f - (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize1_tate;
+                            captionParts = 6f - (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize1_tate;
                         }
-                        float num17 = (num10 - MinImg.img.Height) / num16;
-                        float size = num17 / (graphics2.DpiY / 92f);
-                        if (size < 1f)
+                        float captionPixelHeight = (bandBottom - MinImg.img.Height) / captionParts;
+                        float firstFontSize = captionPixelHeight / (frameGraphics.DpiY / 92f);
+                        if (firstFontSize < 1f)
                         {
-                            size = 1f;
+                            firstFontSize = 1f;
                         }
                         FontFamily family = new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifF.FontFamily.Name);
-                        Font font3 = new Font(family, size, 縮小革命.Properties.Settings.Default.fontDialogExifF.Style);
+                        Font firstLineFont = new Font(family, firstFontSize, 縮小革命.Properties.Settings.Default.fontDialogExifF.Style);
                         if (縮小革命.Properties.Settings.Default.checkBoxExifWAKU_bold1)
                         {
-                            font3 = new Font(family, size, FontStyle.Bold);
+                            firstLineFont = new Font(family, firstFontSize, FontStyle.Bold);
                         }
                         // The second line's font height is the first line's pixel height times the
                         // fontSize2 factor, never below 1 px, and is then turned into points with
                         // the same 92-DPI scale.
-                        float num18 = (float)((double)num17 * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize2);
-                        if (num18 < 1f)
+                        float secondFontSize = (float)((double)captionPixelHeight * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize2);
+                        if (secondFontSize < 1f)
                         {
-                            num18 = 1f;
+                            secondFontSize = 1f;
                         }
-                        num18 /= graphics2.DpiY / 92f;
-                        Font font4 = new Font(new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifF2.FontFamily.Name), num18, 縮小革命.Properties.Settings.Default.fontDialogExifF2.Style);
-                        SizeF sizeF = graphics2.MeasureString(str, font3);
-                        SizeF sizeF2 = graphics2.MeasureString(str2, font4);
-                        // num19 is half the second line's pixel height at 96 DPI. num20 spreads
-                        // the lines apart by the line-spacing factor, and num21 shifts the pair by
-                        // the position factor. Example: num18 = 20, DPI 96 and spacing 1.5 give
-                        // num19 = 10 and num20 = 5.
-                        int num19 = (int)(num18 * (graphics2.DpiY / 96f) / 2f);
-                        int num20 = (int)(num18 * (graphics2.DpiY / 96f) * (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontGyoukan / 2f) - num19;
-                        int num21 = (int)((decimal)num20 * 縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontIti);
+                        secondFontSize /= frameGraphics.DpiY / 92f;
+                        Font secondLineFont = new Font(new FontFamily(縮小革命.Properties.Settings.Default.fontDialogExifF2.FontFamily.Name), secondFontSize, 縮小革命.Properties.Settings.Default.fontDialogExifF2.Style);
+                        SizeF firstLineExtent = frameGraphics.MeasureString(firstLine, firstLineFont);
+                        SizeF secondLineExtent = frameGraphics.MeasureString(secondLine, secondLineFont);
+                        // halfLineHeight is half the second line's pixel height at 96 DPI. lineGap spreads
+                        // the lines apart by the line-spacing factor, and positionShift shifts the pair by
+                        // the position factor. Example: secondFontSize = 20, DPI 96 and spacing 1.5 give
+                        // halfLineHeight = 10 and lineGap = 5.
+                        int halfLineHeight = (int)(secondFontSize * (frameGraphics.DpiY / 96f) / 2f);
+                        int lineGap = (int)(secondFontSize * (frameGraphics.DpiY / 96f) * (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontGyoukan / 2f) - halfLineHeight;
+                        int positionShift = (int)((decimal)lineGap * 縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontIti);
                         // Both caption lines are centred horizontally on the photo, offset by the
                         // side border.
-                        int x2 = (int)(MinImg.img.Width / 2f - sizeF.Width / 2f + num8);
+                        int firstLineX = (int)(MinImg.img.Width / 2f - firstLineExtent.Width / 2f + sideBorder);
                         // The first line is placed so both lines together sit centred in the
                         // bottom band, then adjusted by the spacing and position offsets. The
                         // second line goes below it by the first line's height plus the gap.
-                        int y = (int)(MinImg.img.Height + (num10 - MinImg.img.Height) / 2 - size / 2f * (graphics2.DpiY / 96f) - num18 / 2f * (graphics2.DpiY / 96f)) + num9 - num19 - num20 + num21;
-                        int x3 = (int)(MinImg.img.Width / 2f - sizeF2.Width / 2f + num8);
-                        int y2 = (int)((float)y + size * (graphics2.DpiY / 96f) + (float)num19 + (float)(num20 * 2));
-                        graphics2.DrawString(str, font3, solidBrush, new Point(x2, y));
-                        graphics2.DrawString(str2, font4, solidBrush2, new Point(x3, y2));
-                        if (!flag2)
+                        int firstLineY = (int)(MinImg.img.Height + (bandBottom - MinImg.img.Height) / 2 - firstFontSize / 2f * (frameGraphics.DpiY / 96f) - secondFontSize / 2f * (frameGraphics.DpiY / 96f)) + topBorder - halfLineHeight - lineGap + positionShift;
+                        int secondLineX = (int)(MinImg.img.Width / 2f - secondLineExtent.Width / 2f + sideBorder);
+                        int secondLineY = (int)((float)firstLineY + firstFontSize * (frameGraphics.DpiY / 96f) + (float)halfLineHeight + (float)(lineGap * 2));
+                        frameGraphics.DrawString(firstLine, firstLineFont, firstLineBrush, new Point(firstLineX, firstLineY));
+                        frameGraphics.DrawString(secondLine, secondLineFont, secondLineBrush, new Point(secondLineX, secondLineY));
+                        if (!noCameraTags)
                         {
-                            MinImg.img = new Bitmap(bitmap3);
+                            MinImg.img = new Bitmap(frameCanvas);
                         }
-                        bitmap3.Dispose();
-                        graphics2.Dispose();
+                        frameCanvas.Dispose();
+                        frameGraphics.Dispose();
                     }
                     if (!縮小革命.Properties.Settings.Default.FormResize_Preview_checkBox)
                     {
@@ -1169,12 +1169,12 @@ namespace 縮小革命
                         // For a 4000×3000 image, 100*3000/4000 = 75. Integer division gives 0 for
                         // very wide images, such as 4000×30, so the height is raised to 1 to keep
                         // the Bitmap constructor valid.
-                        int num22 = 100 * MinImg.img.Height / MinImg.img.Width;
-                        if (num22 == 0)
+                        int thumbnailHeight = 100 * MinImg.img.Height / MinImg.img.Width;
+                        if (thumbnailHeight == 0)
                         {
-                            num22 = 1;
+                            thumbnailHeight = 1;
                         }
-                        Bitmap image = new Bitmap(MinImg.img, 100, num22);
+                        Bitmap image = new Bitmap(MinImg.img, 100, thumbnailHeight);
                         pictureBox.Image = image;
                     }
                     // Exif copy modes 1 and 2, and simple mode, copy nearly every tag. Thumbnail
@@ -1182,47 +1182,47 @@ namespace 縮小革命
                     // rewritten to the new size so they match the saved image.
                     if (縮小革命.Properties.Settings.Default.Exif_ExifSuccession_radioButton == 2 || 縮小革命.Properties.Settings.Default.Exif_ExifSuccession_radioButton == 1 || 縮小革命.Properties.Settings.Default.checkBoxSimpleMode)
                     {
-                        foreach (PropertyItem propertyItem3 in MinImg.exif)
+                        foreach (PropertyItem exifItem in MinImg.exif)
                         {
-                            if (propertyItem3.Id != 20507)
+                            if (exifItem.Id != 20507)
                             {
-                                if (propertyItem3.Id == 40962)
+                                if (exifItem.Id == 40962)
                                 {
-                                    propertyItem3.Value = BitConverter.GetBytes(MinImg.img.Width);
-                                    MinImg.img.SetPropertyItem(propertyItem3);
+                                    exifItem.Value = BitConverter.GetBytes(MinImg.img.Width);
+                                    MinImg.img.SetPropertyItem(exifItem);
                                 }
-                                else if (propertyItem3.Id == 40963)
+                                else if (exifItem.Id == 40963)
                                 {
-                                    propertyItem3.Value = BitConverter.GetBytes(MinImg.img.Height);
-                                    MinImg.img.SetPropertyItem(propertyItem3);
+                                    exifItem.Value = BitConverter.GetBytes(MinImg.img.Height);
+                                    MinImg.img.SetPropertyItem(exifItem);
                                 }
-                                else if (propertyItem3.Id == 40961)
+                                else if (exifItem.Id == 40961)
                                 {
                                     // In these modes ColorSpace (40961) is copied only when the
                                     // AdobeRGB→sRGB conversion ran, and it is then set to 1, which
                                     // is sRGB in Exif. Otherwise the tag is dropped.
                                     if (縮小革命.Properties.Settings.Default.Effect_AdobeRgbToSrgb_checkBox)
                                     {
-                                        short num23 = 1;
-                                        propertyItem3.Value = BitConverter.GetBytes(num23);
-                                        MinImg.img.SetPropertyItem(propertyItem3);
+                                        short srgbColorSpace = 1;
+                                        exifItem.Value = BitConverter.GetBytes(srgbColorSpace);
+                                        MinImg.img.SetPropertyItem(exifItem);
                                     }
                                 }
-                                else if (propertyItem3.Id != 50833 && propertyItem3.Id != 50831 && propertyItem3.Id != 34675 && propertyItem3.Id != 529)
+                                else if (exifItem.Id != 50833 && exifItem.Id != 50831 && exifItem.Id != 34675 && exifItem.Id != 529)
                                 {
                                     if (縮小革命.Properties.Settings.Default.Exif_ExifSuccession_radioButton == 2 || 縮小革命.Properties.Settings.Default.checkBoxSimpleMode)
                                     {
                                         // Mode 2 and simple mode also drop GPS tags (IDs 0 to 31
                                         // in the GPS directory), so location data is not carried
                                         // into the output.
-                                        if (propertyItem3.Id != 29 && propertyItem3.Id != 31 && propertyItem3.Id != 27 && propertyItem3.Id != 28 && propertyItem3.Id != 30 && propertyItem3.Id != 0 && propertyItem3.Id != 1 && propertyItem3.Id != 2 && propertyItem3.Id != 3 && propertyItem3.Id != 4 && propertyItem3.Id != 5 && propertyItem3.Id != 6 && propertyItem3.Id != 7 && propertyItem3.Id != 8 && propertyItem3.Id != 9 && propertyItem3.Id != 10 && propertyItem3.Id != 11 && propertyItem3.Id != 12 && propertyItem3.Id != 13 && propertyItem3.Id != 14 && propertyItem3.Id != 15 && propertyItem3.Id != 16 && propertyItem3.Id != 17 && propertyItem3.Id != 18)
+                                        if (exifItem.Id != 29 && exifItem.Id != 31 && exifItem.Id != 27 && exifItem.Id != 28 && exifItem.Id != 30 && exifItem.Id != 0 && exifItem.Id != 1 && exifItem.Id != 2 && exifItem.Id != 3 && exifItem.Id != 4 && exifItem.Id != 5 && exifItem.Id != 6 && exifItem.Id != 7 && exifItem.Id != 8 && exifItem.Id != 9 && exifItem.Id != 10 && exifItem.Id != 11 && exifItem.Id != 12 && exifItem.Id != 13 && exifItem.Id != 14 && exifItem.Id != 15 && exifItem.Id != 16 && exifItem.Id != 17 && exifItem.Id != 18)
                                         {
-                                            MinImg.img.SetPropertyItem(propertyItem3);
+                                            MinImg.img.SetPropertyItem(exifItem);
                                         }
                                     }
                                     else
                                     {
-                                        MinImg.img.SetPropertyItem(propertyItem3);
+                                        MinImg.img.SetPropertyItem(exifItem);
                                     }
                                 }
                             }
@@ -1394,80 +1394,80 @@ namespace 縮小革命
                     {
                         // ImgE is the loaded Exif_Img.jpg. If it has no property items, index 0
                         // throws and this file ends in the outer handlers.
-                        PropertyItem propertyItem5 = ImgE.PropertyItems[0];
-                        propertyItem5.Id = 33432;
-                        propertyItem5.Type = 2;
-                        propertyItem5.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxCopyright + "\0");
-                        propertyItem5.Len = propertyItem5.Value.Length;
-                        MinImg.img.SetPropertyItem(propertyItem5);
+                        PropertyItem copyrightItem = ImgE.PropertyItems[0];
+                        copyrightItem.Id = 33432;
+                        copyrightItem.Type = 2;
+                        copyrightItem.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxCopyright + "\0");
+                        copyrightItem.Len = copyrightItem.Value.Length;
+                        MinImg.img.SetPropertyItem(copyrightItem);
                     }
                     if (縮小革命.Properties.Settings.Default.Exif_Option_checkBoxName)
                     {
-                        PropertyItem propertyItem6 = ImgE.PropertyItems[0];
-                        propertyItem6.Id = 315;
-                        propertyItem6.Type = 2;
-                        propertyItem6.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxName + "\0");
-                        propertyItem6.Len = propertyItem6.Value.Length;
-                        MinImg.img.SetPropertyItem(propertyItem6);
+                        PropertyItem artistItem = ImgE.PropertyItems[0];
+                        artistItem.Id = 315;
+                        artistItem.Type = 2;
+                        artistItem.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxName + "\0");
+                        artistItem.Len = artistItem.Value.Length;
+                        MinImg.img.SetPropertyItem(artistItem);
                     }
                     if (縮小革命.Properties.Settings.Default.Exif_Option_checkBoxSoft)
                     {
-                        PropertyItem propertyItem7 = ImgE.PropertyItems[0];
-                        propertyItem7.Id = 305;
-                        propertyItem7.Type = 2;
-                        propertyItem7.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxSoft + "\0");
-                        propertyItem7.Len = propertyItem7.Value.Length;
-                        MinImg.img.SetPropertyItem(propertyItem7);
+                        PropertyItem softwareItem = ImgE.PropertyItems[0];
+                        softwareItem.Id = 305;
+                        softwareItem.Type = 2;
+                        softwareItem.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxSoft + "\0");
+                        softwareItem.Len = softwareItem.Value.Length;
+                        MinImg.img.SetPropertyItem(softwareItem);
                     }
                     if (縮小革命.Properties.Settings.Default.Exif_Option_checkBoxComment)
                     {
-                        PropertyItem propertyItem8 = ImgE.PropertyItems[0];
-                        propertyItem8.Id = 37510;
-                        propertyItem8.Type = 2;
-                        propertyItem8.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxComment + "\0");
-                        propertyItem8.Len = propertyItem8.Value.Length;
-                        MinImg.img.SetPropertyItem(propertyItem8);
+                        PropertyItem commentItem = ImgE.PropertyItems[0];
+                        commentItem.Id = 37510;
+                        commentItem.Type = 2;
+                        commentItem.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.Exif_Option_textBoxComment + "\0");
+                        commentItem.Len = commentItem.Value.Length;
+                        MinImg.img.SetPropertyItem(commentItem);
                     }
                     if (縮小革命.Properties.Settings.Default.Exif_Option_checkBoxSatsueibi)
                     {
-                        PropertyItem propertyItem9 = ImgE.PropertyItems[0];
-                        propertyItem9.Id = 36867;
-                        propertyItem9.Type = 2;
+                        PropertyItem captureDateItem = ImgE.PropertyItems[0];
+                        captureDateItem.Id = 36867;
+                        captureDateItem.Type = 2;
                         // Capture-date source: 0 is the current time, 1 is the resizer's
                         // timestamp, and any other value is the date picked in settings.
                         if (縮小革命.Properties.Settings.Default.exifSatueibiCheckbox == 0)
                         {
-                            propertyItem9.Value = Encoding.ASCII.GetBytes(DateTime.Now.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
+                            captureDateItem.Value = Encoding.ASCII.GetBytes(DateTime.Now.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
                         }
                         else if (縮小革命.Properties.Settings.Default.exifSatueibiCheckbox == 1)
                         {
-                            propertyItem9.Value = Encoding.ASCII.GetBytes(syukukakuImageResizer.dt.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
+                            captureDateItem.Value = Encoding.ASCII.GetBytes(syukukakuImageResizer.dt.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
                         }
                         else
                         {
-                            propertyItem9.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.dateTimePickerSatueibi.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
+                            captureDateItem.Value = Encoding.ASCII.GetBytes(縮小革命.Properties.Settings.Default.dateTimePickerSatueibi.ToString("yyyy:MM:dd HH:mm:ss") + "\0");
                         }
-                        propertyItem9.Len = propertyItem9.Value.Length;
+                        captureDateItem.Len = captureDateItem.Value.Length;
                         // With the keep-existing option, the date is written only when the source
                         // has no DateTimeOriginal, so a real capture date is never replaced.
                         if (縮小革命.Properties.Settings.Default.Exif_Option_checkBoxSatsueibi_op)
                         {
-                            bool flag3 = false;
-                            foreach (PropertyItem propertyItem10 in MinImg.exif)
+                            bool hasCaptureDate = false;
+                            foreach (PropertyItem exifItem in MinImg.exif)
                             {
-                                if (propertyItem10.Id == 36867)
+                                if (exifItem.Id == 36867)
                                 {
-                                    flag3 = true;
+                                    hasCaptureDate = true;
                                 }
                             }
-                            if (!flag3)
+                            if (!hasCaptureDate)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem9);
+                                MinImg.img.SetPropertyItem(captureDateItem);
                             }
                         }
                         else
                         {
-                            MinImg.img.SetPropertyItem(propertyItem9);
+                            MinImg.img.SetPropertyItem(captureDateItem);
                         }
                     }
                     ImageSave imageSave = new ImageSave(MinImg.img, Location);
@@ -1593,29 +1593,29 @@ namespace 縮小革命
                     // after the message.
                     if (imageSave.overwritingError)
                     {
-                        FormMessageBox formMessageBox2 = new FormMessageBox("変換元ファイルに上書きする設定はファイル損失防止のため許可されません。\r\n変換元ファイルに上書きしたい場合は、「その他設定」で「上書きを許可する」設定に変更してください。", "上書き防止のため動作停止");
-                        formMessageBox2.StartPosition = FormStartPosition.Manual;
+                        FormMessageBox formMessageBox = new FormMessageBox("変換元ファイルに上書きする設定はファイル損失防止のため許可されません。\r\n変換元ファイルに上書きしたい場合は、「その他設定」で「上書きを許可する」設定に変更してください。", "上書き防止のため動作停止");
+                        formMessageBox.StartPosition = FormStartPosition.Manual;
                         Point location = Location;
                         int x = location.X + 80;
                         location = Location;
-                        formMessageBox2.Location = new Point(x, location.Y + 120);
-                        formMessageBox2.ShowDialog();
+                        formMessageBox.Location = new Point(x, location.Y + 120);
+                        formMessageBox.ShowDialog();
                         Close();
                     }
                     imageSave.Dispose();
-                    string str11;
+                    string henkanListPath;
                     if (File.Exists(InsModeAD))
                     {
-                        str11 = SettingFileNameInsMode + "\\HenkanList.csv";
+                        henkanListPath = SettingFileNameInsMode + "\\HenkanList.csv";
                     }
                     else
                     {
-                        str11 = SettingFileNameUsbMode + "\\HenkanList.csv";
+                        henkanListPath = SettingFileNameUsbMode + "\\HenkanList.csv";
                     }
                     // Every saved path is appended to HenkanList.csv in Shift_JIS, in the settings
                     // folder of the current mode. The list grows across runs.
                     Encoding encoding = Encoding.GetEncoding("shift_jis");
-                    File.AppendAllText(str11, imageSave.SaveAddress + "\r\n", encoding);
+                    File.AppendAllText(henkanListPath, imageSave.SaveAddress + "\r\n", encoding);
                     // The source file's creation time is read before any timestamp mode picks its
                     // value. Mode 1 and simple mode copy it to the output as it is.
                     DateTime creationTime = File.GetCreationTime(MinImg.fileName);
@@ -1632,16 +1632,16 @@ namespace 縮小革命
                     }
                     else if (縮小革命.Properties.Settings.Default.Exif_TimeStamp_radioButton == 2)
                     {
-                        foreach (PropertyItem propertyItem11 in MinImg.exif)
+                        foreach (PropertyItem exifItem in MinImg.exif)
                         {
                             // In mode 2 only an ASCII-typed DateTimeOriginal is used. If there is
                             // none, or it is blank or malformed, the source creation time read
                             // above is kept.
-                            if (propertyItem11.Id == 36867 && propertyItem11.Type == 2)
+                            if (exifItem.Id == 36867 && exifItem.Type == 2)
                             {
                                 try
                                 {
-                                    creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(propertyItem11.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
+                                    creationTime = DateTime.ParseExact(Encoding.ASCII.GetString(exifItem.Value).Trim(new char[1]), "yyyy:MM:dd HH:mm:ss", null);
                                 }
                                 catch (FormatException)
                                 {
@@ -1724,9 +1724,9 @@ namespace 縮小革命
                 {
                     if (縮小革命.Properties.Settings.Default.Form_Basic_ClipboardCopySetting_radioButton == 0)
                     {
-                        Bitmap image2 = new Bitmap(MinImg.saveAddress);
-                        System.Windows.Forms.Clipboard.SetImage(image2);
-                        image2.Dispose();
+                        Bitmap clipboardImage = new Bitmap(MinImg.saveAddress);
+                        System.Windows.Forms.Clipboard.SetImage(clipboardImage);
+                        clipboardImage.Dispose();
                     }
                     else if (縮小革命.Properties.Settings.Default.Form_Basic_ClipboardCopySetting_radioButton == 1)
                     {
@@ -1752,10 +1752,10 @@ namespace 縮小革命
                     {
                         StartPosition = FormStartPosition.Manual
                     };
-                    Point location2 = Location;
-                    int x2 = location2.X + 80;
-                    location2 = Location;
-                    formMessageBox.Location = new Point(x2, location2.Y + 120);
+                    Point location = Location;
+                    int x = location.X + 80;
+                    location = Location;
+                    formMessageBox.Location = new Point(x, location.Y + 120);
                     formMessageBox.ShowDialog();
                 }
             }
@@ -1801,15 +1801,15 @@ namespace 縮小革命
                 }
                 catch (Exception)
                 {
-                    FormMessageBox formMessageBox2 = new FormMessageBox("Error：画像プレビューが実行不可。「基本タブ」の「画像プレビュー」の設定を確認してください。", "原因不明のエラー")
+                    FormMessageBox formMessageBox = new FormMessageBox("Error：画像プレビューが実行不可。「基本タブ」の「画像プレビュー」の設定を確認してください。", "原因不明のエラー")
                     {
                         StartPosition = FormStartPosition.Manual
                     };
-                    Point location3 = Location;
-                    int x3 = location3.X + 80;
-                    location3 = Location;
-                    formMessageBox2.Location = new Point(x3, location3.Y + 120);
-                    formMessageBox2.ShowDialog();
+                    Point location = Location;
+                    int x = location.X + 80;
+                    location = Location;
+                    formMessageBox.Location = new Point(x, location.Y + 120);
+                    formMessageBox.ShowDialog();
                 }
             }
             GC.Collect();
@@ -1833,30 +1833,30 @@ namespace 縮小革命
                 Save.JpegSave(縮小革命.Properties.Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality);
                 return;
             }
-            int num = 縮小革命.Properties.Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
-            int num2 = 100;
-            int num3 = 1;
-            // Quality drops by num3 (1) per pass and the loop stops once it reaches 1, so there
+            int sizeLimitKiB = 縮小革命.Properties.Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
+            int quality = 100;
+            int qualityStep = 1;
+            // Quality drops by qualityStep (1) per pass and the loop stops once it reaches 1, so there
             // are at most 99 saves. If no quality fits the limit, the file saved at quality 2 is
             // kept.
             for (int i = 0; i < 100; i++)
             {
-                if (num2 <= 1)
+                if (quality <= 1)
                 {
                     break;
                 }
-                Save.JpegSave(num2);
+                Save.JpegSave(quality);
                 // Later passes write over this file rather than number a new one.
                 Save.overwritingNo = 0;
                 FileInfo fileInfo = new FileInfo(Save.SaveAddress);
                 // FileInfo.Length is in bytes. Dividing by 1024d compares in KiB without integer
                 // truncation, so 204,900 bytes is 200.1 KiB and still counts as over a 200 KiB
                 // limit.
-                if (fileInfo.Length / 1024d <= (double)num)
+                if (fileInfo.Length / 1024d <= (double)sizeLimitKiB)
                 {
                     break;
                 }
-                num2 -= num3;
+                quality -= qualityStep;
             }
         }
 

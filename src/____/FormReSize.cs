@@ -607,9 +607,9 @@ namespace 縮小革命
                                 adjustedHsi[k, 2] = 1f;
                             }
                             Color color = HsiColor.ToRgb(new HsiColor(adjustedHsi[k, 0], adjustedHsi[k, 1], adjustedHsi[k, 2]));
-                            adjustedRgb[k, 0] = (int)color.R;
-                            adjustedRgb[k, 1] = (int)color.G;
-                            adjustedRgb[k, 2] = (int)color.B;
+                            adjustedRgb[k, 0] = color.R;
+                            adjustedRgb[k, 1] = color.G;
+                            adjustedRgb[k, 2] = color.B;
                         }
                         // The adjusted pixel values are written into a copy of the current image,
                         // which supplies the size and format. The copy is disposed once the new
@@ -863,7 +863,7 @@ namespace 縮小革命
                         // gives 40 px borders, bandBottom = 1650, and a 2080×1690 canvas.
                         int sideBorder = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
                         int topBorder = (int)(MinImg.img.Width * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame4 * 0.01);
-                        int bandBottom = (int)((double)MinImg.img.Height * ((double)bottomPercent * 0.01 + 1.0));
+                        int bandBottom = (int)(MinImg.img.Height * (bottomPercent * 0.01 + 1.0));
                         Bitmap frameCanvas = new Bitmap(MinImg.img.Width + sideBorder * 2, bandBottom + topBorder);
                         Graphics frameGraphics = Graphics.FromImage(frameCanvas);
                         SolidBrush firstLineBrush;
@@ -888,7 +888,7 @@ namespace 縮小革命
                             // 18 minus half the size, and never below 1. The bottom band's height
                             // is divided by that, so a 12 pt choice gives 18-6 = 12 parts of the
                             // band.
-                            float markParts = 18f - (float)縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Size / 2f;
+                            float markParts = 18f - 縮小革命.Properties.Settings.Default.fontDialogExifSukashi.Size / 2f;
                             if (markParts < 1f)
                             {
                                 markParts = 1f;
@@ -896,7 +896,7 @@ namespace 縮小革命
                             int markBandPercent = (int)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_frame1;
                             // This band height always uses frame1, even for portrait images, and
                             // is never below 1 px.
-                            float markPixelHeight = (float)((int)((double)MinImg.img.Height * ((double)markBandPercent * 0.01 + 1.0)) - MinImg.img.Height) / markParts;
+                            float markPixelHeight = ((int)(MinImg.img.Height * (markBandPercent * 0.01 + 1.0)) - MinImg.img.Height) / markParts;
                             if (markPixelHeight < 1f)
                             {
                                 markPixelHeight = 1f;
@@ -909,7 +909,7 @@ namespace 縮小革命
                             // Negative offsets pull the text in from the bottom-right corner by
                             // its own size horizontally and by half of it vertically. The text is
                             // drawn at alpha 190.
-                            cornerWatermark.TextWatermark(縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi6, markFont, Color.FromArgb(190, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.R, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.G, (int)縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.B), MinImg.exif, Norretra.Syukukaku.WatermarkPosition.右下, (int)(markFontSize * -1f), (int)(markFontSize * -1f / 2f), false, sourceBaseName, MinImg.extension, MinImg.fileName);
+                            cornerWatermark.TextWatermark(縮小革命.Properties.Settings.Default.textBoxExifWAKU_hyouzi6, markFont, Color.FromArgb(190, 縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.R, 縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.G, 縮小革命.Properties.Settings.Default.fontDialogExifSukashiC.B), MinImg.exif, Norretra.Syukukaku.WatermarkPosition.右下, (int)(markFontSize * -1f), (int)(markFontSize * -1f / 2f), false, sourceBaseName, MinImg.extension, MinImg.fileName);
                             MinImg.img = new Bitmap(cornerWatermark.OriginalBitmap);
                             cornerWatermark.OriginalBitmap.Dispose();
                         }
@@ -1129,7 +1129,7 @@ namespace 縮小革命
                         // The second line's font height is the first line's pixel height times the
                         // fontSize2 factor, never below 1 px, and is then turned into points with
                         // the same 92-DPI scale.
-                        float secondFontSize = (float)((double)captionPixelHeight * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize2);
+                        float secondFontSize = (float)(captionPixelHeight * (double)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontSize2);
                         if (secondFontSize < 1f)
                         {
                             secondFontSize = 1f;
@@ -1144,7 +1144,7 @@ namespace 縮小革命
                         // halfLineHeight = 10 and lineGap = 5.
                         int halfLineHeight = (int)(secondFontSize * (frameGraphics.DpiY / 96f) / 2f);
                         int lineGap = (int)(secondFontSize * (frameGraphics.DpiY / 96f) * (float)縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontGyoukan / 2f) - halfLineHeight;
-                        int positionShift = (int)((decimal)lineGap * 縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontIti);
+                        int positionShift = (int)(lineGap * 縮小革命.Properties.Settings.Default.numericUpDownExifWAKU_fontIti);
                         // Both caption lines are centred horizontally on the photo, offset by the
                         // side border.
                         int firstLineX = (int)(MinImg.img.Width / 2f - firstLineExtent.Width / 2f + sideBorder);
@@ -1153,7 +1153,7 @@ namespace 縮小革命
                         // second line goes below it by the first line's height plus the gap.
                         int firstLineY = (int)(MinImg.img.Height + (bandBottom - MinImg.img.Height) / 2 - firstFontSize / 2f * (frameGraphics.DpiY / 96f) - secondFontSize / 2f * (frameGraphics.DpiY / 96f)) + topBorder - halfLineHeight - lineGap + positionShift;
                         int secondLineX = (int)(MinImg.img.Width / 2f - secondLineExtent.Width / 2f + sideBorder);
-                        int secondLineY = (int)((float)firstLineY + firstFontSize * (frameGraphics.DpiY / 96f) + (float)halfLineHeight + (float)(lineGap * 2));
+                        int secondLineY = (int)(firstLineY + firstFontSize * (frameGraphics.DpiY / 96f) + halfLineHeight + lineGap * 2);
                         frameGraphics.DrawString(firstLine, firstLineFont, firstLineBrush, new Point(firstLineX, firstLineY));
                         frameGraphics.DrawString(secondLine, secondLineFont, secondLineBrush, new Point(secondLineX, secondLineY));
                         if (!noCameraTags)
@@ -1852,7 +1852,7 @@ namespace 縮小革命
                 // FileInfo.Length is in bytes. Dividing by 1024d compares in KiB without integer
                 // truncation, so 204,900 bytes is 200.1 KiB and still counts as over a 200 KiB
                 // limit.
-                if (fileInfo.Length / 1024d <= (double)sizeLimitKiB)
+                if (fileInfo.Length / 1024d <= sizeLimitKiB)
                 {
                     break;
                 }

@@ -179,12 +179,10 @@ namespace Norretra.Syukukaku {
 			//横位置
 			int xenzan = 0;
 			//文字の大きさ
-			SizeF dSize = new SizeF();
-			dSize = g.MeasureString(text, f);
-			SizeF JPsize = new SizeF();
+			SizeF dSize = g.MeasureString(text, f);
 			// A fixed Japanese sample string gives a reference line height that sizes the margin
 			// independently of the label's contents.
-			JPsize = g.MeasureString("こんにちは", f);
+			SizeF JPsize = g.MeasureString("こんにちは", f);
 			int BlankJyoho = 0;
 
 			if (Blank) {
@@ -294,8 +292,8 @@ namespace Norretra.Syukukaku {
 
 					// The 1000x1000 limit only bounds the loops. Drawing normally stops when x or
 					// y passes the image edge.
-					for (int ogussan = 0; ogussan < 1000; ogussan++) {
-						for (int gonza = 0; gonza < 1000; gonza++) {
+					for (int row = 0; row < 1000; row++) {
+						for (int column = 0; column < 1000; column++) {
 							g.DrawString(text, f, b, xenzan, yenzan);
 							xenzan = xenzan + stepX;
 							if (xenzan >= OriginalBitmap.Width) {
@@ -307,7 +305,7 @@ namespace Norretra.Syukukaku {
 						// After rows 0, 2, 4 and so on, the next row starts at f.Size × element
 						// count instead. With width 0 this is half of stepX, which staggers the
 						// rows.
-						if (ogussan % 2 == 0) {
+						if (row % 2 == 0) {
 							xenzan = (int)(f.Size * si.LengthInTextElements);
 						}
 						yenzan = yenzan + stepY;
@@ -327,17 +325,17 @@ namespace Norretra.Syukukaku {
 					// pixels at the current DPI. For example, 12pt at 96 dpi gives 16.
 					float emSize = f.SizeInPoints * g.DpiY / 72;
 					if (Kage) {
-						GraphicsPath myGraphicsPath2 = new GraphicsPath();
+						GraphicsPath shadowPath = new GraphicsPath();
 						var myBrush = new SolidBrush(KageColor);
 						// With centred StringFormat the path is anchored at the centre of the
 						// measured box, so the same top-left xenzan/yenzan place the text as in
 						// the non-centred branch.
-						myGraphicsPath2.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point((int)(xenzan + KageX + dSize.Width / 2f), (int)(yenzan + KageY + dSize.Height / 2f)), format);
+						shadowPath.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point((int)(xenzan + KageX + dSize.Width / 2f), (int)(yenzan + KageY + dSize.Height / 2f)), format);
 						// The shadow is filled before the main text so the text covers it, leaving
 						// only the KageX/KageY offset visible.
-						g.FillPath(myBrush, myGraphicsPath2);
+						g.FillPath(myBrush, shadowPath);
 						myBrush.Dispose();
-						myGraphicsPath2.Dispose();
+						shadowPath.Dispose();
 					}
 					myGraphicsPath.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point((int)(xenzan + dSize.Width / 2f), (int)(yenzan + dSize.Height / 2f)), format);
 					//パスを描く
@@ -354,12 +352,12 @@ namespace Norretra.Syukukaku {
 					GraphicsPath myGraphicsPath = new GraphicsPath();
 					float emSize = f.SizeInPoints * g.DpiY / 72;
 					if (Kage) {
-						GraphicsPath myGraphicsPath2 = new GraphicsPath();
+						GraphicsPath shadowPath = new GraphicsPath();
 						var myBrush = new SolidBrush(KageColor);
-						myGraphicsPath2.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point(xenzan + KageX, yenzan + KageY), StringFormat.GenericDefault);
-						g.FillPath(myBrush, myGraphicsPath2);
+						shadowPath.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point(xenzan + KageX, yenzan + KageY), StringFormat.GenericDefault);
+						g.FillPath(myBrush, shadowPath);
 						myBrush.Dispose();
-						myGraphicsPath2.Dispose();
+						shadowPath.Dispose();
 					}
 					//パスを求める
 					myGraphicsPath.AddString(text, f.FontFamily, (int)f.Style, emSize, new Point(xenzan, yenzan), StringFormat.GenericDefault);
@@ -482,20 +480,20 @@ namespace Norretra.Syukukaku {
 					}
 					//「測光方式」
 				} else if (pr.Id == 37383) {
-					int sa = BitConverter.ToUInt16(pr.Value, 0);
-					if (sa == 0) {
+					int meteringMode = BitConverter.ToUInt16(pr.Value, 0);
+					if (meteringMode == 0) {
 						PhotometryMethod = "不明";
-					} else if (sa == 1) {
+					} else if (meteringMode == 1) {
 						PhotometryMethod = "平均測光";
-					} else if (sa == 2) {
+					} else if (meteringMode == 2) {
 						PhotometryMethod = "中央重点測光";
-					} else if (sa == 3) {
+					} else if (meteringMode == 3) {
 						PhotometryMethod = "スポット測光";
-					} else if (sa == 4) {
+					} else if (meteringMode == 4) {
 						PhotometryMethod = "マルチスポット測光";
-					} else if (sa == 5) {
+					} else if (meteringMode == 5) {
 						PhotometryMethod = "マルチパターン測光";
-					} else if (sa == 6) {
+					} else if (meteringMode == 6) {
 						PhotometryMethod = "部分測光";
 					}
 					//「フラッシュ」
@@ -560,18 +558,18 @@ namespace Norretra.Syukukaku {
 			// The date placeholders are filled only when a capture date was parsed; otherwise they
 			// are removed.
 			if (ExifDateTime != ExifDateTime2) {
-				string masciiProperty = ExifDateTime.ToString("yyyy");
-				text = text.Replace("[撮影年]", masciiProperty);
-				masciiProperty = ExifDateTime.ToString("MM");
-				text = text.Replace("[撮影月]", masciiProperty);
-				masciiProperty = ExifDateTime.ToString("dd");
-				text = text.Replace("[撮影日]", masciiProperty);
-				masciiProperty = ExifDateTime.ToString("HH");
-				text = text.Replace("[撮影時]", masciiProperty);
-				masciiProperty = ExifDateTime.ToString("mm");
-				text = text.Replace("[撮影分]", masciiProperty);
-				masciiProperty = ExifDateTime.ToString("yyyy.MM.dd");
-				text = text.Replace("[撮影年月日]", masciiProperty);
+				string datePart = ExifDateTime.ToString("yyyy");
+				text = text.Replace("[撮影年]", datePart);
+				datePart = ExifDateTime.ToString("MM");
+				text = text.Replace("[撮影月]", datePart);
+				datePart = ExifDateTime.ToString("dd");
+				text = text.Replace("[撮影日]", datePart);
+				datePart = ExifDateTime.ToString("HH");
+				text = text.Replace("[撮影時]", datePart);
+				datePart = ExifDateTime.ToString("mm");
+				text = text.Replace("[撮影分]", datePart);
+				datePart = ExifDateTime.ToString("yyyy.MM.dd");
+				text = text.Replace("[撮影年月日]", datePart);
 			} else {
 				text = text.Replace("[撮影年]", "");
 				text = text.Replace("[撮影月]", "");

@@ -65,7 +65,7 @@ namespace Norretra.Syukukaku
                 string fileName = Path.GetFileNameWithoutExtension(SaveAddress);
                 string directoryName = Path.GetDirectoryName(SaveAddress);
 
-                 縮小革命.FormOption_OverwriteCheck foc3 = new 縮小革命.FormOption_OverwriteCheck();
+                 縮小革命.FormOption_OverwriteCheck overwriteDialog = new 縮小革命.FormOption_OverwriteCheck();
 
                 // The counter runs from 1 to 99, and setting i to 100 ends the loop. Each name is
                 // built from the original file name, so an existing "photo.jpg" becomes
@@ -81,24 +81,24 @@ namespace Norretra.Syukukaku
                             i == 1)
                         {
                             //ダイアログを表示する条件
-                            foc3.StartPosition = FormStartPosition.Manual;
+                            overwriteDialog.StartPosition = FormStartPosition.Manual;
                             // Places the dialog 10 pixels right of and below the location given to
                             // the constructor.
-                            foc3.Location = new Point(Location.X + 10, Location.Y + 10);
-                            foc3.ShowDialog();
+                            overwriteDialog.Location = new Point(Location.X + 10, Location.Y + 10);
+                            overwriteDialog.ShowDialog();
                         }
                         else if (overwritingNo_Dialog == 1)
                         {
-                            foc3.Result = overwritingNo_Dialog;
+                            overwriteDialog.Result = overwritingNo_Dialog;
                         }
 
                         //保存先
-                        if (foc3.Result == 2)
+                        if (overwriteDialog.Result == 2)
                         {
                             // D2 pads to two digits, so i = 5 gives "_05".
                             SaveAddress = directoryName + @"\" + fileName + @"_" + String.Format("{0:D2}", i) + fileExtension;
                         }
-                        else if(foc3.Result == 1)
+                        else if(overwriteDialog.Result == 1)
                         {
                             //最終回数に収める
                             i = 100;
@@ -110,7 +110,7 @@ namespace Norretra.Syukukaku
                         i = 100;
                     }
                 }
-                foc3.Dispose();
+                overwriteDialog.Dispose();
             }
         }
         public void JpegSave(int jpegQuality)
@@ -191,8 +191,6 @@ namespace Norretra.Syukukaku
         private int SearchArrayStart(byte[] bytes, byte[] pattern, int startIndex)
         {
             //配列内を検索し、配列の位置を返す関数
-            int b_length = bytes.Length;
-            int p_length = pattern.Length;
             for (int i = startIndex; i < bytes.Length; i++)
             {
                 bool matched = true;
@@ -236,8 +234,6 @@ namespace Norretra.Syukukaku
         private int SearchArrayEnd(byte[] bytes, byte[] pattern, int startIndex)
         {
             //配列内を検索し、配列の位置を返す関数
-            int b_length = bytes.Length;
-            int p_length = pattern.Length;
             for (int i = startIndex; i < bytes.Length; i++)
             {
                 bool matched = true;

@@ -93,12 +93,12 @@ namespace Norretra.Syukukaku
 
             int i = (int)Math.Floor((double)h / 60) % 6;
 
-            float f = (float)(h / 60f - i);
+            float f = h / 60f - i;
             // a, b and c are computed in the 0-1 range and then scaled back to 0-255. The int
             // casts truncate.
             float a = v / 255f * (1f - s / 255f);
             float b = v / 255f * (1f - f * (s / 255f));
-            float c = v / 255f * (1f - ((1f - (float)f) * (s / 255f)));
+            float c = v / 255f * (1f - ((1f - f) * (s / 255f)));
 
             a *= 255;
             b *= 255;

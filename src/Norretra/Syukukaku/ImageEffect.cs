@@ -84,17 +84,17 @@ namespace Norretra.Syukukaku
                 if (ImgSignal[i,0] <= 0.0031308)
                     ImgSignal[i,0] = (float)(ImgSignal[i,0] * 12.92);
                 else
-                    ImgSignal[i,0] = (float)(1.055 * Math.Pow((double)ImgSignal[i,0], 1 / 2.4) - 0.055);
+                    ImgSignal[i,0] = (float)(1.055 * Math.Pow(ImgSignal[i,0], 1 / 2.4) - 0.055);
 
                 if (ImgSignal[i,1] <= 0.0031308)
                     ImgSignal[i,1] = (float)(ImgSignal[i,1] * 12.92);
                 else
-                    ImgSignal[i,1] = (float)(1.055 * Math.Pow((double)ImgSignal[i,1], 1 / 2.4) - 0.055);
+                    ImgSignal[i,1] = (float)(1.055 * Math.Pow(ImgSignal[i,1], 1 / 2.4) - 0.055);
 
                 if (ImgSignal[i,2] <= 0.0031308)
                     ImgSignal[i,2] = (float)(ImgSignal[i,2] * 12.92);
                 else
-                    ImgSignal[i,2] = (float)(1.055 * Math.Pow((double)ImgSignal[i,2], 1 / 2.4) - 0.055);
+                    ImgSignal[i,2] = (float)(1.055 * Math.Pow(ImgSignal[i,2], 1 / 2.4) - 0.055);
             }
 
             // Normalisation stretches the brightest channel to 255, so the result is rescaled and
@@ -151,9 +151,9 @@ namespace Norretra.Syukukaku
             for (int i = 0; i < ImgPixels; i++)
             {
                 // Input is 0-255, so the result is also 0-255.
-                t[0] = (float)(255 - ImgSignal[i, 0]);
-                t[1] = (float)(255 - ImgSignal[i, 1]);
-                t[2] = (float)(255 - ImgSignal[i, 2]);
+                t[0] = 255 - ImgSignal[i, 0];
+                t[1] = 255 - ImgSignal[i, 1];
+                t[2] = 255 - ImgSignal[i, 2];
 
                 ImgSignal[i, 0] = t[0];
                 ImgSignal[i, 1] = t[1];
@@ -174,14 +174,14 @@ namespace Norretra.Syukukaku
             using (Bitmap mask = new Bitmap(fileName))
             using (Bitmap maskResized = new Bitmap(mask, BitmapImg.Width, BitmapImg.Height))
                 imgIns = new GetRGBs(maskResized);
-            var l = imgIns.RGBs;
+            var maskRGBs = imgIns.RGBs;
 
             for (int i = 0; i < ImgPixels; i++)
             {
                 // マスク画像のR値を各色に掛け合わせる
-                ImgSignal[i, 0] = ImgSignal[i, 0] + l[i, 0] - 255;
-                ImgSignal[i, 1] = ImgSignal[i, 1] + l[i, 0] - 255;
-                ImgSignal[i, 2] = ImgSignal[i, 2] + l[i, 0] - 255;
+                ImgSignal[i, 0] = ImgSignal[i, 0] + maskRGBs[i, 0] - 255;
+                ImgSignal[i, 1] = ImgSignal[i, 1] + maskRGBs[i, 0] - 255;
+                ImgSignal[i, 2] = ImgSignal[i, 2] + maskRGBs[i, 0] - 255;
 
                 if (ImgSignal[i, 0] > 255)
                     ImgSignal[i, 0] = 255;
@@ -239,8 +239,8 @@ namespace Norretra.Syukukaku
         /// <summary>SignalのデータをBitmap画像に変換する</summary>
         private void SignalToBitmap()
         {
-            ImageSignalToBitmap a = new ImageSignalToBitmap(BitmapImg, ImgSignal);
-            BitmapImg = a.GetBitmapImg();
+            ImageSignalToBitmap converter = new ImageSignalToBitmap(BitmapImg, ImgSignal);
+            BitmapImg = converter.GetBitmapImg();
         }
 
         /// <summary>画像信号のフルスケール正規化</summary>

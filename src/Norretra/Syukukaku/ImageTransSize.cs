@@ -20,7 +20,7 @@ namespace Norretra.Syukukaku
                 {
                     //横が大きいか、同じとき
                     ww = reSizeW;
-                    hh = (int)(((int)ww * h) / w);
+                    hh = (ww * h) / w;
                     if (NotEnlargement && ww > w)
                     {
                         //拡大はしない
@@ -34,7 +34,7 @@ namespace Norretra.Syukukaku
                 {
                     //縦が大きいとき
                     hh = reSizeW;
-                    ww = (int)((w * (int)hh) / h);
+                    ww = (w * hh) / h;
                     if (NotEnlargement && hh > h)
                     {
                         //拡大はしない
@@ -49,7 +49,7 @@ namespace Norretra.Syukukaku
                 {
                     //横が小さいか、同じとき
                     ww = reSizeW;
-                    hh = (int)(((int)ww * h) / w);
+                    hh = (ww * h) / w;
                     if (NotEnlargement && hh > h)
                     {
                         ww = w;
@@ -60,7 +60,7 @@ namespace Norretra.Syukukaku
                 {
                     //縦が小さいとき
                     hh = reSizeW;
-                    ww = (int)((w * (int)hh) / h);
+                    ww = (w * hh) / h;
                     if (NotEnlargement && hh > h)
                     {
                         ww = w;
@@ -72,7 +72,7 @@ namespace Norretra.Syukukaku
             else if (tipe == ImageTransSizeTipe.横幅基準)
             {
                 ww = reSizeW;
-                hh = (int)(((int)ww * h) / w);
+                hh = (ww * h) / w;
                 if (NotEnlargement && ww > w)
                 {
                     ww = w;
@@ -83,7 +83,7 @@ namespace Norretra.Syukukaku
             {
                 hh = reSizeW;
                 // The division is done in double, but the cast still truncates the result.
-                ww = (int)((double)(w * (int)hh) / h);
+                ww = (int)((double)(w * hh) / h);
                 if (NotEnlargement && hh > h)
                 {
                     ww = w;

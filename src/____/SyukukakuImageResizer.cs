@@ -80,9 +80,9 @@ namespace 縮小革命
         /// <summary>
         /// The passed bitmap is disposed, so the caller must not use it afterwards.
         /// </summary>
-        public Bitmap GetBitmap(Bitmap I)
+        public Bitmap GetBitmap(Bitmap bitmap)
         {
-            img = I;
+            img = bitmap;
             BitmapTrans();
             return minImg;
         }
@@ -94,7 +94,7 @@ namespace 縮小革命
         private void BitmapTrans()
         {
             int minH, minW;
-            bool flag;
+            bool transparent;
             ImageResize resize;
 
             // Padding takes precedence. Trimming runs only when padding is not applied.
@@ -112,12 +112,12 @@ namespace 縮小革命
                     // Example: 400x300 with ratio 16:9 gives HW 0.75 > 0.5625, so the canvas is
                     // 400x225. 400x200 gives 0.5 < 0.5625, so it is 355x200.
                     double HW = (double)img.Height / (double)img.Width;							//h/w	元画像の縦横比
-                    double HW2 = (double)(Settings.Default.Aspect_Ratio_numericUpDownHeight / Settings.Default.Aspect_Ratio_numericUpDownWidth); //指定倍率での縦横比
+                    double targetHW = (double)(Settings.Default.Aspect_Ratio_numericUpDownHeight / Settings.Default.Aspect_Ratio_numericUpDownWidth); //指定倍率での縦横比
 
-                    if (HW > HW2)		//画像の横幅は変化なし
+                    if (HW > targetHW)		//画像の横幅は変化なし
                     {
                         NewImgWin = img.Width;
-                        NewImgHei = (int)(img.Width * HW2);
+                        NewImgHei = (int)(img.Width * targetHW);
                     }
                     else			//画像の高さは変化なし
                     {
@@ -249,7 +249,7 @@ namespace 縮小革命
             }
 
             //BITMAP32bitARGBのままか、そのまま転送するか確認
-            flag = false;
+            transparent = false;
             if (Settings.Default.Form_Option_Toumei_radioButton == 0 &&
                 !Settings.Default.Basic_Sharp_radioButton &&
                 !Settings.Default.Basic_NoiseReduction_radioButton &&
@@ -258,11 +258,11 @@ namespace 縮小革命
                 if (Settings.Default.Basic_Format_radioButtonFormat == 3 ||
                     Settings.Default.Basic_Format_radioButtonFormat == 4)
                 {
-                    flag = true;
+                    transparent = true;
                 }
             }
             //画像生成
-            resize = new ImageResize(img, minW, minH, ResizeAlgorithm, flag);
+            resize = new ImageResize(img, minW, minH, ResizeAlgorithm, transparent);
             // Rotation runs after resizing, so the computed size applies to the unrotated image.
             // Turn -1 or any value outside 0 to 3 skips rotation.
             minImg = resize.ResizeBitmap;
@@ -273,22 +273,22 @@ namespace 縮小革命
             if (Turn == 0)
             {
                 //Exif設定による自動回転。
-                var r = new ImageTurn(minImg);
+                var turn = new ImageTurn(minImg);
                 // With GetBitmap(Bitmap), Exif keeps whatever an earlier file call set.
-                r.TurnAuto(this.Exif);
-                minImg = r.GetBitmap();
+                turn.TurnAuto(this.Exif);
+                minImg = turn.GetBitmap();
             }
             else if (this.Turn == 1)
             {
-                var rr = new ImageTurn(minImg); rr.Turn90(); minImg = rr.GetBitmap();
+                var turn = new ImageTurn(minImg); turn.Turn90(); minImg = turn.GetBitmap();
             }
             else if (this.Turn == 2)
             {
-                var rr = new ImageTurn(minImg); rr.Turn180(); minImg = rr.GetBitmap();
+                var turn = new ImageTurn(minImg); turn.Turn180(); minImg = turn.GetBitmap();
             }
             else if (this.Turn == 3)
             {
-                var rr = new ImageTurn(minImg); rr.Turn270(); minImg = rr.GetBitmap();
+                var turn = new ImageTurn(minImg); turn.Turn270(); minImg = turn.GetBitmap();
             }
 
             // Disposes the current working bitmap; minImg is a separate result.

@@ -18,18 +18,17 @@ namespace 縮小革命
         {
             //画像シャープ
 
-            byte[,,] data1 = LoadByteImage(MinImg);
+            byte[,,] pixels = LoadByteImage(MinImg);
 
             double seisei;
             seisei = SharpLevel * 0.01;
-            double[,] Mask1 =
+            double[,] sharpenMask =
                 {{-seisei,-seisei,-seisei },
                 { -seisei, 1+8*seisei , -seisei },
                 { -seisei, -seisei, -seisei }};
-            byte[,,] data2 = null;
-            data2 = ImageProcessingForMask(data1, Mask1, 1);//シャープ化フィルター
+            byte[,,] sharpened = ImageProcessingForMask(pixels, sharpenMask, 1);//シャープ化フィルター
 
-            MinImage = SaveByteImage(data2);
+            MinImage = SaveByteImage(sharpened);
 
             return;
 
@@ -75,9 +74,9 @@ namespace 縮小革命
                                 }
                             }
                         }
-                        filterdata[j, i, 0] = ConvertBytetoInt(red);
-                        filterdata[j, i, 1] = ConvertBytetoInt(green);
-                        filterdata[j, i, 2] = ConvertBytetoInt(blue);
+                        filterdata[j, i, 0] = ClampToByte(red);
+                        filterdata[j, i, 1] = ClampToByte(green);
+                        filterdata[j, i, 2] = ClampToByte(blue);
                     }
                 });
 
@@ -89,11 +88,11 @@ namespace 縮小革命
                 return null;
             }
         }
-        private static byte[,,] LoadByteImage(Bitmap filename)
+        private static byte[,,] LoadByteImage(Bitmap bitmap)
         {
             try
             {
-                Bitmap image = filename;
+                Bitmap image = bitmap;
                 Norretra.Syukukaku.BitmapPlus bmpPixel24 = new Norretra.Syukukaku.BitmapPlus(image);
                 bmpPixel24.BeginAccess();
 
@@ -123,23 +122,23 @@ namespace 縮小革命
         /// <summary>
         /// Clamps to 0-255 and truncates, so 254.9 becomes 254.
         /// </summary>
-        private static byte ConvertBytetoInt(double num)
+        private static byte ClampToByte(double value)
         {
-            if (num > 255) return 255;
-            if (num < 0) return 0;
-            return (byte)num;
+            if (value > 255) return 255;
+            if (value < 0) return 0;
+            return (byte)value;
         }
         private static Bitmap SaveByteImage(byte[,,] data)
         {
-            int a = data.GetLength(0);
-            int b = data.GetLength(1);
-            Bitmap image = new Bitmap(a, b);
+            int width = data.GetLength(0);
+            int height = data.GetLength(1);
+            Bitmap image = new Bitmap(width, height);
 
             Norretra.Syukukaku.BitmapPlus bmpPixel24 = new Norretra.Syukukaku.BitmapPlus(image);
             bmpPixel24.BeginAccess();
-            for (int j = 0; j < b; j++)
+            for (int j = 0; j < height; j++)
             {
-                for (int i = 0; i < a; i++)
+                for (int i = 0; i < width; i++)
                 {
                     // The three-argument FromArgb sets alpha to 255, so the output is fully
                     // opaque.

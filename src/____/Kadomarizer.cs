@@ -37,14 +37,14 @@ namespace 縮小革命
                     g.InterpolationMode = InterpolationMode.NearestNeighbor;
 
                     //角丸め対象図形の抽出
-                    GraphicsPath rr_G_path = CreateRoundedRectangle(width, height);
+                    GraphicsPath roundedPath = CreateRoundedRectangle(width, height);
 
                     //角丸め図形によるクリッピング
-                    g.SetClip(rr_G_path, CombineMode.Replace);
+                    g.SetClip(roundedPath, CombineMode.Replace);
 
                     //角丸めを施した画像の描画
                     g.DrawImage(original, 0, 0, width, height);
-                    rr_G_path.Dispose();
+                    roundedPath.Dispose();
                     g.Dispose();
 
 

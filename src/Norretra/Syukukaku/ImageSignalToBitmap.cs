@@ -15,15 +15,15 @@ namespace Norretra.Syukukaku
             // B. It needs at least Width*Height rows; in a 4x3 image, pixel (1,2) reads row 9.
             Norretra.Syukukaku.BitmapPlus bmpPixel24 = new Norretra.Syukukaku.BitmapPlus(BitmapImg);
                bmpPixel24.BeginAccess();
-            int h = 0; 
+            int pixelIndex = 0; 
             for(int y = 0; y < BitmapImg.Height; y++)
             {
                                for (int x = 0; x < BitmapImg.Width; x++)
                 {
                     // The casts truncate fractions, and every channel must be 0-255 or FromArgb
                     // throws.
-                    bmpPixel24.SetPixel(x, y, System.Drawing.Color.FromArgb((int)ImgSignal[h, 0], (int)ImgSignal[h, 1], (int)ImgSignal[h, 2]));
-                    h++;
+                    bmpPixel24.SetPixel(x, y, System.Drawing.Color.FromArgb((int)ImgSignal[pixelIndex, 0], (int)ImgSignal[pixelIndex, 1], (int)ImgSignal[pixelIndex, 2]));
+                    pixelIndex++;
                 }
             }
 
@@ -36,13 +36,13 @@ namespace Norretra.Syukukaku
         {
             Norretra.Syukukaku.BitmapPlus bmpPixel24 = new Norretra.Syukukaku.BitmapPlus(BitmapImg);
             bmpPixel24.BeginAccess();
-            int h = 0;
+            int pixelIndex = 0;
             for (int y = 0; y < BitmapImg.Height; y++)
             {
                 for (int x = 0; x < BitmapImg.Width; x++)
                 {
-                    bmpPixel24.SetPixel(x, y, System.Drawing.Color.FromArgb(ImgSignal[h, 0], ImgSignal[h, 1], ImgSignal[h, 2]));
-                    h++;
+                    bmpPixel24.SetPixel(x, y, System.Drawing.Color.FromArgb(ImgSignal[pixelIndex, 0], ImgSignal[pixelIndex, 1], ImgSignal[pixelIndex, 2]));
+                    pixelIndex++;
                 }
             }
 

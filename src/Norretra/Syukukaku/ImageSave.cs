@@ -36,7 +36,7 @@ namespace Norretra.Syukukaku
         /// Both paths must be non-null. They are compared exactly and case-sensitively after every
         /// backslash is removed.
         /// </summary>
-        public bool overweitingCheck()
+        public bool overwritingCheck()
         {
             //上書保存確認
             string sa = this.SaveAddress.Replace(@"\", "");
@@ -118,7 +118,7 @@ namespace Norretra.Syukukaku
 
             // This must come before the overwrite test, because it can change SaveAddress.
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 ImageCodecInfo jpgInfo = null;
                 foreach (ImageCodecInfo ici in ImageCodecInfo.GetImageEncoders())
@@ -158,7 +158,7 @@ namespace Norretra.Syukukaku
         /// Returns the offset of the first 0xFF,0xE1 pair whose bytes at +4 to +6 match the three
         /// checked values, or -1 if none does.
         /// </summary>
-        private int FindApp2OffsetStart(byte[] bytes, int startIndex)
+        private int FindApp1OffsetStart(byte[] bytes, int startIndex)
         {
             byte[] pattern = { 0xFF, 0xE1 };
             int lastIndex = bytes.Length - MarkerLength;
@@ -212,7 +212,7 @@ namespace Norretra.Syukukaku
         /// <summary>
         /// The loop body runs at most once, because the first search result is returned either way.
         /// </summary>
-        private int FindApp2OffsetEnd(byte[] bytes, int startIndex)
+        private int FindApp1OffsetEnd(byte[] bytes, int startIndex)
         {
             byte[] pattern = { 0xFF, 0xDB };
             int lastIndex = bytes.Length;
@@ -255,7 +255,7 @@ namespace Norretra.Syukukaku
         public void BmpSave()
         {
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 //新規保存
                 Img.Save(this.SaveAddress, ImageFormat.Bmp);
@@ -270,7 +270,7 @@ namespace Norretra.Syukukaku
             
             //新規保存
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 Img.Save(this.SaveAddress, ImageFormat.Png);
             }
@@ -284,7 +284,7 @@ namespace Norretra.Syukukaku
             //上書き確認する。
             //上書きしない
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 Img.Save(this.SaveAddress, ImageFormat.Tiff);
             }
@@ -299,18 +299,18 @@ namespace Norretra.Syukukaku
             //上書きしない
             overwritingNoCheck();
 
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 // The WPF encoders need a BitmapSource, so the GDI+ bitmap goes through an HBITMAP
                 // first.
-                nint bitmap = Img.GetHbitmap();
+                nint hBitmap = Img.GetHbitmap();
 
                 var bitmapOptions = BitmapSizeOptions.FromEmptyOptions();
-                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
+                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 // Freezing makes the source read-only before it is handed to the encoder.
                 bitmapSource.Freeze();
                 // The source keeps its own copy of the pixels, so the HBITMAP is freed here.
-                DeleteObject(bitmap);
+                DeleteObject(hBitmap);
                 var encoder = new GifBitmapEncoder();
                 encoder.Frames.Add(BitmapFrame.Create(bitmapSource));
                 // FileMode.Create truncates an existing file at this path.
@@ -331,15 +331,15 @@ namespace Norretra.Syukukaku
             //上書きしない
             overwritingNoCheck();
 
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
-                nint bitmap = Img.GetHbitmap();
+                nint hBitmap = Img.GetHbitmap();
 
                 //ビットマップデータの生成
                 var bitmapOptions = BitmapSizeOptions.FromEmptyOptions();
-                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
+                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 bitmapSource.Freeze();
-                DeleteObject(bitmap);
+                DeleteObject(hBitmap);
 
 
 

@@ -86,8 +86,8 @@ namespace Norretra.Syukukaku
 
         public GetRGBs(Bitmap Img)
         {
-            var bmpA = new BitmapPlus(Img);
-            bmpA.BeginAccess();
+            var lockedBitmap = new BitmapPlus(Img);
+            lockedBitmap.BeginAccess();
 
             RGBs = new byte[Img.Width * Img.Height, 3];
             int i = 0;
@@ -95,14 +95,14 @@ namespace Norretra.Syukukaku
             {
                 for (int x = 0; x < Img.Width; x++)
                 {
-                    RGBs[i, 0] = bmpA.GetPixel(x, y).R;
-                    RGBs[i, 1] = bmpA.GetPixel(x, y).G;
-                    RGBs[i, 2] = bmpA.GetPixel(x, y).B;
+                    RGBs[i, 0] = lockedBitmap.GetPixel(x, y).R;
+                    RGBs[i, 1] = lockedBitmap.GetPixel(x, y).G;
+                    RGBs[i, 2] = lockedBitmap.GetPixel(x, y).B;
                     i++;
                 }
             }
 
-            bmpA.EndAccess();
+            lockedBitmap.EndAccess();
 
             return;
         }
@@ -118,8 +118,8 @@ namespace Norretra.Syukukaku
 
         public GetRGBs2(Bitmap Img)
         {
-            var ImgP = new BitmapPlus(Img);
-            ImgP.BeginAccess();
+            var lockedBitmap = new BitmapPlus(Img);
+            lockedBitmap.BeginAccess();
 
             RGBs = new byte[Img.Width, Img.Height, 3];
             // The width is read once here: the bitmap itself must not be read from several tasks
@@ -131,14 +131,14 @@ namespace Norretra.Syukukaku
             {
                 for (int j = 0; j < width; j++)
                 {
-                    RGBs[j, i, 0] = ImgP.GetPixel(j, i).R;
-                    RGBs[j, i, 1] = ImgP.GetPixel(j, i).G;
-                    RGBs[j, i, 2] = ImgP.GetPixel(j, i).B;
+                    RGBs[j, i, 0] = lockedBitmap.GetPixel(j, i).R;
+                    RGBs[j, i, 1] = lockedBitmap.GetPixel(j, i).G;
+                    RGBs[j, i, 2] = lockedBitmap.GetPixel(j, i).B;
                 }
                 return;
             });
 
-            ImgP.EndAccess();
+            lockedBitmap.EndAccess();
         }
     }
 }

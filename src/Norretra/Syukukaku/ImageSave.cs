@@ -36,7 +36,7 @@ namespace Norretra.Syukukaku
         /// Both paths must be non-null. They are compared exactly and case-sensitively after every
         /// backslash is removed.
         /// </summary>
-        public bool overweitingCheck()
+        public bool overwritingCheck()
         {
             //上書保存確認
             string sa = this.SaveAddress.Replace(@"\", "");
@@ -65,7 +65,7 @@ namespace Norretra.Syukukaku
                 string fileName = Path.GetFileNameWithoutExtension(SaveAddress);
                 string directoryName = Path.GetDirectoryName(SaveAddress);
 
-                 縮小革命.FormOption_OverwriteCheck foc3 = new 縮小革命.FormOption_OverwriteCheck();
+                 縮小革命.FormOption_OverwriteCheck overwriteDialog = new 縮小革命.FormOption_OverwriteCheck();
 
                 // The counter runs from 1 to 99, and setting i to 100 ends the loop. Each name is
                 // built from the original file name, so an existing "photo.jpg" becomes
@@ -81,24 +81,24 @@ namespace Norretra.Syukukaku
                             i == 1)
                         {
                             //ダイアログを表示する条件
-                            foc3.StartPosition = FormStartPosition.Manual;
+                            overwriteDialog.StartPosition = FormStartPosition.Manual;
                             // Places the dialog 10 pixels right of and below the location given to
                             // the constructor.
-                            foc3.Location = new Point(Location.X + 10, Location.Y + 10);
-                            foc3.ShowDialog();
+                            overwriteDialog.Location = new Point(Location.X + 10, Location.Y + 10);
+                            overwriteDialog.ShowDialog();
                         }
                         else if (overwritingNo_Dialog == 1)
                         {
-                            foc3.Result = overwritingNo_Dialog;
+                            overwriteDialog.Result = overwritingNo_Dialog;
                         }
 
                         //保存先
-                        if (foc3.Result == 2)
+                        if (overwriteDialog.Result == 2)
                         {
                             // D2 pads to two digits, so i = 5 gives "_05".
                             SaveAddress = directoryName + @"\" + fileName + @"_" + String.Format("{0:D2}", i) + fileExtension;
                         }
-                        else if(foc3.Result == 1)
+                        else if(overwriteDialog.Result == 1)
                         {
                             //最終回数に収める
                             i = 100;
@@ -110,7 +110,7 @@ namespace Norretra.Syukukaku
                         i = 100;
                     }
                 }
-                foc3.Dispose();
+                overwriteDialog.Dispose();
             }
         }
         public void JpegSave(int jpegQuality)
@@ -118,7 +118,7 @@ namespace Norretra.Syukukaku
 
             // This must come before the overwrite test, because it can change SaveAddress.
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 ImageCodecInfo jpgInfo = null;
                 foreach (ImageCodecInfo ici in ImageCodecInfo.GetImageEncoders())
@@ -158,7 +158,7 @@ namespace Norretra.Syukukaku
         /// Returns the offset of the first 0xFF,0xE1 pair whose bytes at +4 to +6 match the three
         /// checked values, or -1 if none does.
         /// </summary>
-        private int FindApp2OffsetStart(byte[] bytes, int startIndex)
+        private int FindApp1OffsetStart(byte[] bytes, int startIndex)
         {
             byte[] pattern = { 0xFF, 0xE1 };
             int lastIndex = bytes.Length - MarkerLength;
@@ -191,8 +191,6 @@ namespace Norretra.Syukukaku
         private int SearchArrayStart(byte[] bytes, byte[] pattern, int startIndex)
         {
             //配列内を検索し、配列の位置を返す関数
-            int b_length = bytes.Length;
-            int p_length = pattern.Length;
             for (int i = startIndex; i < bytes.Length; i++)
             {
                 bool matched = true;
@@ -214,7 +212,7 @@ namespace Norretra.Syukukaku
         /// <summary>
         /// The loop body runs at most once, because the first search result is returned either way.
         /// </summary>
-        private int FindApp2OffsetEnd(byte[] bytes, int startIndex)
+        private int FindApp1OffsetEnd(byte[] bytes, int startIndex)
         {
             byte[] pattern = { 0xFF, 0xDB };
             int lastIndex = bytes.Length;
@@ -236,8 +234,6 @@ namespace Norretra.Syukukaku
         private int SearchArrayEnd(byte[] bytes, byte[] pattern, int startIndex)
         {
             //配列内を検索し、配列の位置を返す関数
-            int b_length = bytes.Length;
-            int p_length = pattern.Length;
             for (int i = startIndex; i < bytes.Length; i++)
             {
                 bool matched = true;
@@ -259,7 +255,7 @@ namespace Norretra.Syukukaku
         public void BmpSave()
         {
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 //新規保存
                 Img.Save(this.SaveAddress, ImageFormat.Bmp);
@@ -274,7 +270,7 @@ namespace Norretra.Syukukaku
             
             //新規保存
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 Img.Save(this.SaveAddress, ImageFormat.Png);
             }
@@ -288,7 +284,7 @@ namespace Norretra.Syukukaku
             //上書き確認する。
             //上書きしない
             overwritingNoCheck();
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 Img.Save(this.SaveAddress, ImageFormat.Tiff);
             }
@@ -303,18 +299,18 @@ namespace Norretra.Syukukaku
             //上書きしない
             overwritingNoCheck();
 
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
                 // The WPF encoders need a BitmapSource, so the GDI+ bitmap goes through an HBITMAP
                 // first.
-                nint bitmap = Img.GetHbitmap();
+                nint hBitmap = Img.GetHbitmap();
 
                 var bitmapOptions = BitmapSizeOptions.FromEmptyOptions();
-                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
+                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 // Freezing makes the source read-only before it is handed to the encoder.
                 bitmapSource.Freeze();
                 // The source keeps its own copy of the pixels, so the HBITMAP is freed here.
-                DeleteObject(bitmap);
+                DeleteObject(hBitmap);
                 var encoder = new GifBitmapEncoder();
                 encoder.Frames.Add(BitmapFrame.Create(bitmapSource));
                 // FileMode.Create truncates an existing file at this path.
@@ -335,15 +331,15 @@ namespace Norretra.Syukukaku
             //上書きしない
             overwritingNoCheck();
 
-            if (overwriting == true || (overwriting == false && overweitingCheck() == false))
+            if (overwriting == true || (overwriting == false && overwritingCheck() == false))
             {
-                nint bitmap = Img.GetHbitmap();
+                nint hBitmap = Img.GetHbitmap();
 
                 //ビットマップデータの生成
                 var bitmapOptions = BitmapSizeOptions.FromEmptyOptions();
-                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
+                var bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, bitmapOptions);
                 bitmapSource.Freeze();
-                DeleteObject(bitmap);
+                DeleteObject(hBitmap);
 
 
 

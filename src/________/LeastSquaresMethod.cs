@@ -86,13 +86,13 @@ namespace 画像サイズ変更君
 
 
             
-            var matrix1 = new CalcMat.Matrix(4, 4);
+            var normalMatrix = new CalcMat.Matrix(4, 4);
             var matrix2 = new CalcMat.Matrix(4, 4);//計算用
-            matrix1.Element0 = B;
+            normalMatrix.Element0 = B;
             // Matrix works with 1-based indices, so the 0-based array is loaded into it through
             // Element0ToElement.
-            matrix1.Element0ToElement();
-            Matrix matrixInverse = CalcMat.Matrix.Inverse(matrix1);
+            normalMatrix.Element0ToElement();
+            Matrix matrixInverse = CalcMat.Matrix.Inverse(normalMatrix);
 
             // Sᵀ times the target column, which is the right-hand side of the normal equations for
             // X.
@@ -117,40 +117,40 @@ namespace 画像サイズ変更君
             A = new double[3, 4];
 
 
-            var matrix3 = new CalcMat.Matrix(4, 1);
-            var matrix4 = new CalcMat.Matrix(4, 1);
-            var matrix5 = new CalcMat.Matrix(4, 1);
-            var matrix6 = new CalcMat.Matrix(4, 1);
-            var matrix7 = new CalcMat.Matrix(4, 1);
-            var matrix8 = new CalcMat.Matrix(4, 1);
-            matrix3.Element0 = STX;
-            matrix4.Element0 = STY;
-            matrix5.Element0 = STZ;
-            matrix3.Element0ToElement();
-            matrix4.Element0ToElement();
-            matrix5.Element0ToElement();
+            var stxMatrix = new CalcMat.Matrix(4, 1);
+            var styMatrix = new CalcMat.Matrix(4, 1);
+            var stzMatrix = new CalcMat.Matrix(4, 1);
+            var xCoefficients = new CalcMat.Matrix(4, 1);
+            var yCoefficients = new CalcMat.Matrix(4, 1);
+            var zCoefficients = new CalcMat.Matrix(4, 1);
+            stxMatrix.Element0 = STX;
+            styMatrix.Element0 = STY;
+            stzMatrix.Element0 = STZ;
+            stxMatrix.Element0ToElement();
+            styMatrix.Element0ToElement();
+            stzMatrix.Element0ToElement();
 
-            matrix6 = matrixInverse * matrix3;
-            matrix7 = matrixInverse * matrix4;
-            matrix8 = matrixInverse * matrix5;
+            xCoefficients = matrixInverse * stxMatrix;
+            yCoefficients = matrixInverse * styMatrix;
+            zCoefficients = matrixInverse * stzMatrix;
             
             // The product is turned back into 0-based form before its 4 coefficients are read out
             // as one row of A.
-            matrix6.ElementToElement0();
-            matrix7.ElementToElement0();
-            matrix8.ElementToElement0();
+            xCoefficients.ElementToElement0();
+            yCoefficients.ElementToElement0();
+            zCoefficients.ElementToElement0();
 
             for (int i = 0; i < 4; i++)
             {
-                A[0, i] = matrix6.Element0[i, 0];
+                A[0, i] = xCoefficients.Element0[i, 0];
             }
             for (int i = 0; i < 4; i++)
             {
-                A[1, i] = matrix7.Element0[i, 0];
+                A[1, i] = yCoefficients.Element0[i, 0];
             }
             for (int i = 0; i < 4; i++)
             {
-                A[2, i] = matrix8.Element0[i, 0];
+                A[2, i] = zCoefficients.Element0[i, 0];
             }
 
         }
@@ -162,15 +162,15 @@ namespace 画像サイズ変更君
         protected double SUMPRODUCT(double[] A, double[] B)//2つのデータセットをそれぞれ掛け、行ごとに和を求める
         {
             int i;
-            int num = A.Length;
+            int count = A.Length;
             double Ans = 0; 
-            double[] X = new double[num];
+            double[] X = new double[count];
 
-            for (i = 0; i < num; i++)
+            for (i = 0; i < count; i++)
             {
                 X[i] = A[i] * B[i];
             }
-            for (i = 0; i < num; i++)
+            for (i = 0; i < count; i++)
             {
                 Ans += X[i];
             }

@@ -26,9 +26,9 @@ namespace 画像サイズ変更君
                 intRow = 0;
 
                 //CSVカラム数取得
-                System.IO.StreamReader objReader = new System.IO.StreamReader(csvfile, encode);
+                System.IO.StreamReader sizeReader = new System.IO.StreamReader(csvfile, encode);
 
-                while ((stBuffer = objReader.ReadLine()) != null)
+                while ((stBuffer = sizeReader.ReadLine()) != null)
                 {
                     intRow += 1;
                     // A plain split on commas, so a comma inside a quoted value starts a new cell.
@@ -42,19 +42,19 @@ namespace 画像サイズ変更君
                     if (length > intCol) intCol = length;
                 }
                 
-                objReader.Close();
+                sizeReader.Close();
                 col = intCol;
                 row = intRow;
                 matrix = new string[intRow, intCol];
 
                 //CSVファイル取得
-                string item;
+                string line;
                 int j = 0;
                 int i = 0;
-                using (System.IO.StreamReader objReader2 = new System.IO.StreamReader(csvfile, encode))
-                while ((item = objReader2.ReadLine()) != null)
+                using (System.IO.StreamReader cellReader = new System.IO.StreamReader(csvfile, encode))
+                while ((line = cellReader.ReadLine()) != null)
                 {
-                    var items = item.Split(',');//1行ごとの情報をitemに入れる
+                    var items = line.Split(',');//1行ごとの情報をitemsに入れる
                     j = 0;
                     foreach (string cell in items)
                     {

@@ -14,13 +14,11 @@ namespace 画像サイズ変更君
             int i;
             int j;
             double[,] Ans = new double[Matrix.GetLength(0), Matrix.GetLength(1)];
-            string value;
             for (i = 0; i < Matrix.GetLength(0); i++)
             {
                 for (j = 0; j < Matrix.GetLength(1); j++)
                 {
-                    value = Matrix[i, j];
-                    Ans[i, j] = Double.Parse(value);
+                    Ans[i, j] = Double.Parse(Matrix[i, j]);
                 }
             }
             return Ans;

@@ -67,15 +67,15 @@ namespace 縮小革命.Forms
         private void getImg(string fileName)
         {
 
-            System.Drawing.Bitmap OB0 = new System.Drawing.Bitmap(fileName);
-            Norretra.Syukukaku.ImageTransSize ST = new Norretra.Syukukaku.ImageTransSize(OB0.Width, OB0.Height, 142, 120, Norretra.Syukukaku.ImageTransSizeTipe.横幅基準, false);
+            System.Drawing.Bitmap sourceBitmap = new System.Drawing.Bitmap(fileName);
+            Norretra.Syukukaku.ImageTransSize previewSize = new Norretra.Syukukaku.ImageTransSize(sourceBitmap.Width, sourceBitmap.Height, 142, 120, Norretra.Syukukaku.ImageTransSizeTipe.横幅基準, false);
 
-            Norretra.Syukukaku.ImageResize IR = new Norretra.Syukukaku.ImageResize(OB0, ST.ReSizeW, ST.ReSizeH, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, false);
-            OriginalBMP = new System.Drawing.Bitmap(IR.ResizeBitmap);
+            Norretra.Syukukaku.ImageResize resizer = new Norretra.Syukukaku.ImageResize(sourceBitmap, previewSize.ReSizeW, previewSize.ReSizeH, Norretra.Syukukaku.PixelInterpolationMode.DotNetHighQualityBicubic, false);
+            OriginalBMP = new System.Drawing.Bitmap(resizer.ResizeBitmap);
 
             // The full-size bitmap is needed only to produce the resized copy, so it is disposed
             // straight away.
-            OB0.Dispose();
+            sourceBitmap.Dispose();
 
             //画像をバイト配列にセット
             this.GetSignal(OriginalBMP);
@@ -84,10 +84,10 @@ namespace 縮小革命.Forms
             OriginalHSI = new float[OriginalRGB.GetLength(0), 3];
             for (int i = 0; i < OriginalRGB.GetLength(0); i++)
             {
-                HsiColor OriginalHsi = HsiColor.FromRgb(System.Drawing.Color.FromArgb(OriginalRGB[i, 0], OriginalRGB[i, 1], OriginalRGB[i, 2]));
-                OriginalHSI[i, 0] = OriginalHsi.H;
-                OriginalHSI[i, 1] = OriginalHsi.S;
-                OriginalHSI[i, 2] = OriginalHsi.I;
+                HsiColor pixelHsi = HsiColor.FromRgb(System.Drawing.Color.FromArgb(OriginalRGB[i, 0], OriginalRGB[i, 1], OriginalRGB[i, 2]));
+                OriginalHSI[i, 0] = pixelHsi.H;
+                OriginalHSI[i, 1] = pixelHsi.S;
+                OriginalHSI[i, 2] = pixelHsi.I;
             }
             // The grid is drawn for round one right after loading.
             this.FastReDepiction();
@@ -355,27 +355,27 @@ namespace 縮小革命.Forms
         /// Builds one preview: gamma first, then per-pixel HSI offsets. This overwrites the shared
         /// OriginalRGB and OriginalHSI fields on every call, so those fields hold data for the
         /// latest preview, not for the source picture. The colour pass always reads from the
-        /// gamma-adjusted copy. The result is written over a fresh copy of OriginalBMP, so RGBP
+        /// gamma-adjusted copy. The result is written over a fresh copy of OriginalBMP, so adjustedRgb
         /// must keep one row per pixel of that bitmap.
         /// </summary>
         private System.Drawing.Bitmap GetRGB(float g, int hd, float sd, float vd)
         {
 
-            System.Drawing.Bitmap OB1 = new System.Drawing.Bitmap(OriginalBMP);
+            System.Drawing.Bitmap adjustedBitmap = new System.Drawing.Bitmap(OriginalBMP);
             // A gamma of 0 skips the gamma pass. This guard also keeps CreateGammaAdjustedImage
             // away from its 1 / gammaValue division.
             if (g != 0)
             {
-                using (System.Drawing.Bitmap OB0 = OB1)
-                using (Image gammaImage = CreateGammaAdjustedImage(OB0, g))
+                using (System.Drawing.Bitmap beforeGamma = adjustedBitmap)
+                using (Image gammaImage = CreateGammaAdjustedImage(beforeGamma, g))
                 {
-                    OB1 = new System.Drawing.Bitmap(gammaImage);
+                    adjustedBitmap = new System.Drawing.Bitmap(gammaImage);
                 }
             }
 
             //一旦画像をバイト配列にセット
-            this.GetSignal(OB1);
-            OB1.Dispose();
+            this.GetSignal(adjustedBitmap);
+            adjustedBitmap.Dispose();
 
             //設定カラーのHSIを記録
             OriginalHSI = new float[OriginalRGB.GetLength(0), 3];
@@ -384,14 +384,14 @@ namespace 縮小革命.Forms
             // just replaced with the gamma-adjusted pixels.
             for (int i = 0; i < OriginalRGB.GetLength(0); i++)
             {
-                HsiColor OriginalHsi = HsiColor.FromRgb(System.Drawing.Color.FromArgb(OriginalRGB[i, 0], OriginalRGB[i, 1], OriginalRGB[i, 2]));
-                OriginalHSI[i, 0] = OriginalHsi.H;
-                OriginalHSI[i, 1] = OriginalHsi.S;
-                OriginalHSI[i, 2] = OriginalHsi.I;
+                HsiColor pixelHsi = HsiColor.FromRgb(System.Drawing.Color.FromArgb(OriginalRGB[i, 0], OriginalRGB[i, 1], OriginalRGB[i, 2]));
+                OriginalHSI[i, 0] = pixelHsi.H;
+                OriginalHSI[i, 1] = pixelHsi.S;
+                OriginalHSI[i, 2] = pixelHsi.I;
             }
 
-            float[,] HSID = new float[OriginalRGB.GetLength(0), 3];
-            int[,] RGBP = new int[OriginalRGB.GetLength(0), 3];
+            float[,] adjustedHsi = new float[OriginalRGB.GetLength(0), 3];
+            int[,] adjustedRgb = new int[OriginalRGB.GetLength(0), 3];
 
             // Each channel is offset, then clamped rather than wrapped. Hue stays within 0..359,
             // so 350 + 24 gives 359, not 14. Saturation and intensity stay within 0..1, so an
@@ -399,30 +399,30 @@ namespace 縮小革命.Forms
             for (int i = 0; i < OriginalRGB.GetLength(0); i++)
             {
                 //範囲チェック（HSV）
-                HSID[i, 0] = OriginalHSI[i, 0] + hd;
-                if (HSID[i, 0] < 0) { HSID[i, 0] = 0; }
-                if (HSID[i, 0] > 359) { HSID[i, 0] = 359; }
-                HSID[i, 1] = OriginalHSI[i, 1] + sd;
-                if (HSID[i, 1] < 0) { HSID[i, 1] = 0; }
-                if (HSID[i, 1] > 1) { HSID[i, 1] = 1; }
-                HSID[i, 2] = OriginalHSI[i, 2] + vd;
-                if (HSID[i, 2] < 0) { HSID[i, 2] = 0; }
-                if (HSID[i, 2] > 1) { HSID[i, 2] = 1; }
+                adjustedHsi[i, 0] = OriginalHSI[i, 0] + hd;
+                if (adjustedHsi[i, 0] < 0) { adjustedHsi[i, 0] = 0; }
+                if (adjustedHsi[i, 0] > 359) { adjustedHsi[i, 0] = 359; }
+                adjustedHsi[i, 1] = OriginalHSI[i, 1] + sd;
+                if (adjustedHsi[i, 1] < 0) { adjustedHsi[i, 1] = 0; }
+                if (adjustedHsi[i, 1] > 1) { adjustedHsi[i, 1] = 1; }
+                adjustedHsi[i, 2] = OriginalHSI[i, 2] + vd;
+                if (adjustedHsi[i, 2] < 0) { adjustedHsi[i, 2] = 0; }
+                if (adjustedHsi[i, 2] > 1) { adjustedHsi[i, 2] = 1; }
 
-                System.Drawing.Color ReRGB = HsiColor.ToRgb(new HsiColor(HSID[i, 0], HSID[i, 1], HSID[i, 2]));
-                RGBP[i, 0] = ReRGB.R;
-                RGBP[i, 1] = ReRGB.G;
-                RGBP[i, 2] = ReRGB.B;
+                System.Drawing.Color adjustedColor = HsiColor.ToRgb(new HsiColor(adjustedHsi[i, 0], adjustedHsi[i, 1], adjustedHsi[i, 2]));
+                adjustedRgb[i, 0] = adjustedColor.R;
+                adjustedRgb[i, 1] = adjustedColor.G;
+                adjustedRgb[i, 2] = adjustedColor.B;
             }
 
             //ここで色調整済の画像を作成
-            Norretra.Syukukaku.ImageSignalToBitmap ISTB = new Norretra.Syukukaku.ImageSignalToBitmap(new System.Drawing.Bitmap(OriginalBMP), RGBP);
-            System.Drawing.Bitmap RetB = ISTB.GetBitmapImg();
+            Norretra.Syukukaku.ImageSignalToBitmap signalToBitmap = new Norretra.Syukukaku.ImageSignalToBitmap(new System.Drawing.Bitmap(OriginalBMP), adjustedRgb);
+            System.Drawing.Bitmap preview = signalToBitmap.GetBitmapImg();
 
             // Pumping messages after each preview lets the dialog repaint while the 25 previews
             // are built one after another.
             System.Windows.Forms.Application.DoEvents();
-            return RetB;
+            return preview;
         }
 
         public static Image CreateGammaAdjustedImage(Bitmap img, float gammaValue)
@@ -431,12 +431,12 @@ namespace 縮小革命.Forms
             // drawn 1:1 through the attributes.
             Bitmap ret = new Bitmap(img.Width, img.Height);
             using (Graphics g = Graphics.FromImage(ret))
-            using (ImageAttributes ia = new ImageAttributes())
+            using (ImageAttributes attributes = new ImageAttributes())
             {
                 // Ganma値を設定
-                ia.SetGamma(1.0f / gammaValue);
+                attributes.SetGamma(1.0f / gammaValue);
                 // Gamma適応値を反映
-                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, ia
+                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, attributes
                     );
             }
 
@@ -447,10 +447,10 @@ namespace 縮小革命.Forms
         /// This replaces OriginalRGB with one row of R, G, B per pixel of the given bitmap. Every
         /// caller relies on this side effect.
         /// </summary>
-        private void GetSignal(Bitmap BitmapImg)
+        private void GetSignal(Bitmap bitmap)
         {
-            Norretra.Syukukaku.GetRGBs GRGBs = new Norretra.Syukukaku.GetRGBs(BitmapImg);
-            OriginalRGB = GRGBs.RGBs;
+            Norretra.Syukukaku.GetRGBs rgbReader = new Norretra.Syukukaku.GetRGBs(bitmap);
+            OriginalRGB = rgbReader.RGBs;
         }
 
         private void FormResizeCollarspace_Load(object sender, EventArgs e)
@@ -470,11 +470,11 @@ namespace 縮小革命.Forms
         private void henkanStart()
         {
             step = 1;
-            FormReSize FRS = new FormReSize(new string[] { FileName }, G, H, S, I);
-            FRS.StartPosition = FormStartPosition.Manual;
+            FormReSize formReSize = new FormReSize(new string[] { FileName }, G, H, S, I);
+            formReSize.StartPosition = FormStartPosition.Manual;
             // The resize window opens 80 px right and 120 px below this form's position.
-            FRS.Location = new System.Drawing.Point(this.Location.X + 80, this.Location.Y + 120);
-            FRS.Show();
+            formReSize.Location = new System.Drawing.Point(this.Location.X + 80, this.Location.Y + 120);
+            formReSize.Show();
             this.Close();
         }
 

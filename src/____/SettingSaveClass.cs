@@ -587,24 +587,24 @@ namespace 縮小革命
             // field names. Renaming Setting800, moving it to another namespace or assembly, or
             // renaming its fields makes files written before the change fail to load or lose those
             // values.
-            object obj;
+            object loaded;
             try
             {
-                obj = bf.Deserialize(fs);
+                loaded = bf.Deserialize(fs);
             }
             finally
             {
                 fs.Close();
             }
-            return obj;
+            return loaded;
         }
 
         /// <summary>
-        /// Writes obj as one BinaryFormatter stream. FileMode.Create truncates an existing file or
-        /// makes a new one. Every object reachable from obj must be of a [Serializable] type or
+        /// Writes graph as one BinaryFormatter stream. FileMode.Create truncates an existing file or
+        /// makes a new one. Every object reachable from graph must be of a [Serializable] type or
         /// Serialize throws.
         /// </summary>
-        public static void SaveToBinaryFile(object obj, string path)
+        public static void SaveToBinaryFile(object graph, string path)
         {
             FileStream fs =
                 new FileStream(path, FileMode.Create, FileAccess.Write);
@@ -614,7 +614,7 @@ namespace 縮小革命
             // the names BindToType receives when the file is read back.
             try
             {
-                bf.Serialize(fs, obj);
+                bf.Serialize(fs, graph);
             }
             finally
             {

@@ -71,20 +71,20 @@ namespace 縮小革命
             // decimal and string. Any other type named in the stream throws
             // SerializationException.
             bf.Binder = new SettingWEBBinder();
-            object obj;
+            object loaded;
             try
             {
-                obj = bf.Deserialize(fs);
+                loaded = bf.Deserialize(fs);
             }
             finally
             {
                 fs.Close();
             }
 
-            return obj;
+            return loaded;
         }
 
-        public static void SaveToBinaryFile(object obj, string path)
+        public static void SaveToBinaryFile(object graph, string path)
         {
             // FileMode.Create truncates an existing file, so a failed Serialize leaves a partial
             // or empty file behind.
@@ -92,7 +92,7 @@ namespace 縮小革命
             BinaryFormatter bf = new BinaryFormatter();
             try
             {
-                bf.Serialize(fs, obj);
+                bf.Serialize(fs, graph);
             }
             finally
             {

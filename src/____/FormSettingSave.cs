@@ -122,8 +122,8 @@ namespace 縮小革命
         private void SettingSave(string fileName)
         {
             Directory.CreateDirectory(SettingFileFolder);
-            SettingSaveClass sc = new SettingSaveClass();
-            sc.Save(SettingFileFolder + fileName);
+            SettingSaveClass settingSaver = new SettingSaveClass();
+            settingSaver.Save(SettingFileFolder + fileName);
             SetteiKiokuNameSave();
         }
 

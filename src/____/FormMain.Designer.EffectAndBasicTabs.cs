@@ -25,7 +25,7 @@ namespace 縮小革命
             //ImgWatermark_Position_radioButton2
             //
             this.ImgWatermark_Position_radioButton2.AutoSize = true;
-            this.ImgWatermark_Position_radioButton2.Location = new System.Drawing.Point(CF_ENHMETAFILE, 90);
+            this.ImgWatermark_Position_radioButton2.Location = new System.Drawing.Point(14, 90);
             this.ImgWatermark_Position_radioButton2.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Position_radioButton2.Name = "ImgWatermark_Position_radioButton2";
             this.ImgWatermark_Position_radioButton2.Size = new System.Drawing.Size(73, 29);
@@ -51,7 +51,7 @@ namespace 縮小革命
             //ImgWatermark_Position_radioButton1
             //
             this.ImgWatermark_Position_radioButton1.AutoSize = true;
-            this.ImgWatermark_Position_radioButton1.Location = new System.Drawing.Point(CF_ENHMETAFILE, 60);
+            this.ImgWatermark_Position_radioButton1.Location = new System.Drawing.Point(14, 60);
             this.ImgWatermark_Position_radioButton1.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Position_radioButton1.Name = "ImgWatermark_Position_radioButton1";
             this.ImgWatermark_Position_radioButton1.Size = new System.Drawing.Size(73, 29);
@@ -77,7 +77,7 @@ namespace 縮小革命
             //ImgWatermark_Position_radioButton0
             //
             this.ImgWatermark_Position_radioButton0.AutoSize = true;
-            this.ImgWatermark_Position_radioButton0.Location = new System.Drawing.Point(CF_ENHMETAFILE, 28);
+            this.ImgWatermark_Position_radioButton0.Location = new System.Drawing.Point(14, 28);
             this.ImgWatermark_Position_radioButton0.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Position_radioButton0.Name = "ImgWatermark_Position_radioButton0";
             this.ImgWatermark_Position_radioButton0.Size = new System.Drawing.Size(73, 29);
@@ -118,7 +118,7 @@ namespace 縮小革命
             //ImgWatermark_Resize_radioButton2
             //
             this.ImgWatermark_Resize_radioButton2.AutoSize = true;
-            this.ImgWatermark_Resize_radioButton2.Location = new System.Drawing.Point(CF_ENHMETAFILE, 93);
+            this.ImgWatermark_Resize_radioButton2.Location = new System.Drawing.Point(14, 93);
             this.ImgWatermark_Resize_radioButton2.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Resize_radioButton2.Name = "ImgWatermark_Resize_radioButton2";
             this.ImgWatermark_Resize_radioButton2.Size = new System.Drawing.Size(21, 20);
@@ -140,7 +140,7 @@ namespace 縮小革命
             //ImgWatermark_Resize_radioButton1
             //
             this.ImgWatermark_Resize_radioButton1.AutoSize = true;
-            this.ImgWatermark_Resize_radioButton1.Location = new System.Drawing.Point(CF_ENHMETAFILE, 63);
+            this.ImgWatermark_Resize_radioButton1.Location = new System.Drawing.Point(14, 63);
             this.ImgWatermark_Resize_radioButton1.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Resize_radioButton1.Name = "ImgWatermark_Resize_radioButton1";
             this.ImgWatermark_Resize_radioButton1.Size = new System.Drawing.Size(21, 20);
@@ -152,7 +152,7 @@ namespace 縮小革命
             //ImgWatermark_Resize_radioButton0
             //
             this.ImgWatermark_Resize_radioButton0.AutoSize = true;
-            this.ImgWatermark_Resize_radioButton0.Location = new System.Drawing.Point(CF_ENHMETAFILE, 27);
+            this.ImgWatermark_Resize_radioButton0.Location = new System.Drawing.Point(14, 27);
             this.ImgWatermark_Resize_radioButton0.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Resize_radioButton0.Name = "ImgWatermark_Resize_radioButton0";
             this.ImgWatermark_Resize_radioButton0.Size = new System.Drawing.Size(93, 29);
@@ -219,7 +219,7 @@ namespace 縮小革命
             this.groupBox17.Controls.Add(this.label23);
             this.groupBox17.Controls.Add(this.Cut_numericUpDown);
             this.groupBox17.Controls.Add(this.label29);
-            this.groupBox17.Location = new System.Drawing.Point(CF_ENHMETAFILE, 380);
+            this.groupBox17.Location = new System.Drawing.Point(14, 380);
             this.groupBox17.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox17.Name = "groupBox17";
             this.groupBox17.Padding = new System.Windows.Forms.Padding(4);
@@ -256,7 +256,7 @@ namespace 縮小革命
             this.groupBox24.Controls.Add(this.Effect_WakuGousei_Size);
             this.groupBox24.Controls.Add(this.Effect_WakuGousei_linkLabelColor);
             this.groupBox24.Controls.Add(this.Effect_WakuGousei_checkBox);
-            this.groupBox24.Location = new System.Drawing.Point(CF_ENHMETAFILE, 224);
+            this.groupBox24.Location = new System.Drawing.Point(14, 224);
             this.groupBox24.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox24.Name = "groupBox24";
             this.groupBox24.Padding = new System.Windows.Forms.Padding(4);
@@ -310,7 +310,7 @@ namespace 縮小革命
             //groupBox21
             //
             this.groupBox21.Controls.Add(this.Effect_AdobeRgbToSrgb_checkBox);
-            this.groupBox21.Location = new System.Drawing.Point(CF_ENHMETAFILE, 78);
+            this.groupBox21.Location = new System.Drawing.Point(14, 78);
             this.groupBox21.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox21.Name = "groupBox21";
             this.groupBox21.Padding = new System.Windows.Forms.Padding(4);
@@ -323,7 +323,7 @@ namespace 縮小革命
             //
             this.groupBox20.Controls.Add(this.Effect_kadomarume_SettinglinkLabel);
             this.groupBox20.Controls.Add(this.Effect_Kadomarume_checkBox);
-            this.groupBox20.Location = new System.Drawing.Point(CF_ENHMETAFILE, 152);
+            this.groupBox20.Location = new System.Drawing.Point(14, 152);
             this.groupBox20.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox20.Name = "groupBox20";
             this.groupBox20.Padding = new System.Windows.Forms.Padding(4);
@@ -350,7 +350,7 @@ namespace 縮小革命
             this.groupBox19.Controls.Add(this.Effect_ImgEffect_radioButton3);
             this.groupBox19.Controls.Add(this.Effect_ImgEffect_radioButton1);
             this.groupBox19.Controls.Add(this.Effect_ImgEffect_radioButton0);
-            this.groupBox19.Location = new System.Drawing.Point(CF_ENHMETAFILE, 4);
+            this.groupBox19.Location = new System.Drawing.Point(14, 4);
             this.groupBox19.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox19.Name = "groupBox19";
             this.groupBox19.Padding = new System.Windows.Forms.Padding(4);
@@ -704,7 +704,7 @@ namespace 縮小革命
             //Basic_Turn_radioButton1
             //
             this.Basic_Turn_radioButton1.AutoSize = true;
-            this.Basic_Turn_radioButton1.Location = new System.Drawing.Point(CF_ENHMETAFILE, 58);
+            this.Basic_Turn_radioButton1.Location = new System.Drawing.Point(14, 58);
             this.Basic_Turn_radioButton1.Margin = new System.Windows.Forms.Padding(4);
             this.Basic_Turn_radioButton1.Name = "Basic_Turn_radioButton1";
             this.Basic_Turn_radioButton1.Size = new System.Drawing.Size(96, 29);

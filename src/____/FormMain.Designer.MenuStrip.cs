@@ -124,7 +124,7 @@ namespace 縮小革命
             // 
             // ImgWatermark_OpenImg_pictureBox
             // 
-            ImgWatermark_OpenImg_pictureBox.Location = new Point(4, CF_ENHMETAFILE);
+            ImgWatermark_OpenImg_pictureBox.Location = new Point(4, 14);
             ImgWatermark_OpenImg_pictureBox.Margin = new Padding(4);
             ImgWatermark_OpenImg_pictureBox.Name = "ImgWatermark_OpenImg_pictureBox";
             ImgWatermark_OpenImg_pictureBox.Size = new Size(320, 292);

@@ -102,7 +102,7 @@ namespace 縮小革命
             0,
             0,
             0});
-            this.ImgWatermark_Transparent_numericUpDown.Location = new System.Drawing.Point(CF_ENHMETAFILE, 27);
+            this.ImgWatermark_Transparent_numericUpDown.Location = new System.Drawing.Point(14, 27);
             this.ImgWatermark_Transparent_numericUpDown.Margin = new System.Windows.Forms.Padding(4);
             this.ImgWatermark_Transparent_numericUpDown.Maximum = new decimal(new int[] {
             255,
@@ -327,7 +327,7 @@ namespace 縮小革命
             this.TextWatermark_Position_checkBoxMargin.BackColor = System.Drawing.Color.Transparent;
             this.TextWatermark_Position_checkBoxMargin.Checked = global::縮小革命.Properties.Settings.Default.TextWatermark_Position_checkBoxMargin ;
             this.TextWatermark_Position_checkBoxMargin.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "TextWatermark_Position_checkBoxMargin", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.TextWatermark_Position_checkBoxMargin.Location = new System.Drawing.Point(9, CF_ENHMETAFILE);
+            this.TextWatermark_Position_checkBoxMargin.Location = new System.Drawing.Point(9, 14);
             this.TextWatermark_Position_checkBoxMargin.Margin = new System.Windows.Forms.Padding(4);
             this.TextWatermark_Position_checkBoxMargin.Name = "TextWatermark_Position_checkBoxMargin";
             this.TextWatermark_Position_checkBoxMargin.Size = new System.Drawing.Size(184, 29);
@@ -541,7 +541,7 @@ namespace 縮小革命
             this.Exif_Option_checkBoxSatsueibi.Margin = new System.Windows.Forms.Padding(4);
             this.Exif_Option_checkBoxSatsueibi.Name = "Exif_Option_checkBoxSatsueibi";
             this.Exif_Option_checkBoxSatsueibi.Size = new System.Drawing.Size(188, 29);
-            this.Exif_Option_checkBoxSatsueibi.TabIndex = CF_ENHMETAFILE;
+            this.Exif_Option_checkBoxSatsueibi.TabIndex = 14;
             this.Exif_Option_checkBoxSatsueibi.Text = "撮影日の追加・変更";
             this.Exif_Option_checkBoxSatsueibi.UseVisualStyleBackColor = true;
             this.Exif_Option_checkBoxSatsueibi.CheckedChanged += new System.EventHandler(this.Exif_Option_checkBoxSatsueibi_CheckedChanged);
@@ -669,7 +669,7 @@ namespace 縮小革命
             0,
             0,
             65536});
-            this.numericUpDownExifWAKU_fontGyoukan.Location = new System.Drawing.Point(CF_ENHMETAFILE, 32);
+            this.numericUpDownExifWAKU_fontGyoukan.Location = new System.Drawing.Point(14, 32);
             this.numericUpDownExifWAKU_fontGyoukan.Margin = new System.Windows.Forms.Padding(4);
             this.numericUpDownExifWAKU_fontGyoukan.Maximum = new decimal(new int[] {
             5,

@@ -169,14 +169,14 @@ namespace 縮小革命
             commonOpenFileDialog.InitialDirectory = this.Basic_Place_textBoxSavePlace.Text;
             commonOpenFileDialog.IsFolderPicker = true;
             // The using block disposes the native dialog before the restart.
-            using (CommonOpenFileDialog commonOpenFileDialog2 = commonOpenFileDialog)
+            using (CommonOpenFileDialog folderPicker = commonOpenFileDialog)
             {
-                if (commonOpenFileDialog2.ShowDialog() != CommonFileDialogResult.Ok)
+                if (folderPicker.ShowDialog() != CommonFileDialogResult.Ok)
                 {
                     Application.Restart();
                     return;
                 }
-                this.Basic_Place_textBoxSavePlace.Text = commonOpenFileDialog2.FileName;
+                this.Basic_Place_textBoxSavePlace.Text = folderPicker.FileName;
             }
             Application.Restart();
         }
@@ -212,7 +212,7 @@ namespace 縮小革命
                 // mode Maximum is raised to 10000 first. NumericUpDown throws when Value falls
                 // outside Minimum..Maximum, so reordering either branch can throw for a stored
                 // value above the current limit.
-                this.Basic_Format_numericUpDownJpegQuality.Value = (int)Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality;
+                this.Basic_Format_numericUpDownJpegQuality.Value = Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality;
                 this.Basic_Format_numericUpDownJpegQuality.Maximum = 100;
             }
             else
@@ -221,7 +221,7 @@ namespace 縮小革命
                 this.Basic_Format_numericUpDownJpegQuality.Maximum = 10000;
                 // The Maximum must already be 10000 here. A stored size of, say, 3000 KB would be
                 // rejected under the 100 ceiling left over from percent mode.
-                this.Basic_Format_numericUpDownJpegQuality.Value = (int)Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
+                this.Basic_Format_numericUpDownJpegQuality.Value = Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
             }
             // The format codes are not in button order: 0 JPEG, 1 BMP, 2 TIFF, 3 PNG, 4 GIF, 5
             // Auto. The handlers below write the same numbers, and both places must change
@@ -858,8 +858,7 @@ namespace 縮小革命
             }
             // Zoom fits the whole watermark image into the preview. Normal shows it at actual size
             // from the top-left corner.
-            bool @checked = this.ImgWatermark_OpenImg_pictureBox_checkBox.Checked;
-            if (@checked)
+            if (this.ImgWatermark_OpenImg_pictureBox_checkBox.Checked)
             {
                 this.ImgWatermark_OpenImg_pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
             }
@@ -954,8 +953,7 @@ namespace 縮小革命
 
         private void ImgWatermark_OpenImg_pictureBox_checkBox_CheckedChanged(object sender, EventArgs e)
         {
-            bool @checked = this.ImgWatermark_OpenImg_pictureBox_checkBox.Checked;
-            if (@checked)
+            if (this.ImgWatermark_OpenImg_pictureBox_checkBox.Checked)
             {
                 this.ImgWatermark_OpenImg_pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
                 return;

@@ -555,9 +555,9 @@ namespace 縮小革命
         private void Effect_kadomarume_SettinglinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens the corner-rounding settings as a modal dialog centered on this window.
-            Form_Effect_kadomarumeSetting formd = new Form_Effect_kadomarumeSetting();
-            formd.StartPosition = FormStartPosition.CenterParent;
-            formd.ShowDialog();
+            Form_Effect_kadomarumeSetting form = new Form_Effect_kadomarumeSetting();
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowDialog();
         }
 
 
@@ -790,16 +790,16 @@ namespace 縮小革命
 
         private void eﾒｰﾙToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormEmail formd = new FormEmail();
-            formd.StartPosition = FormStartPosition.CenterParent;
-            formd.ShowDialog();
+            FormEmail form = new FormEmail();
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowDialog();
         }
 
         private void ライセンス情報ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormLicenseInfo formd = new FormLicenseInfo();
-            formd.StartPosition = FormStartPosition.CenterParent;
-            formd.ShowDialog();
+            FormLicenseInfo form = new FormLicenseInfo();
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowDialog();
         }
 
         private void tabPageAspect_Click(object sender, EventArgs e)
@@ -819,11 +819,11 @@ namespace 縮小革命
                 // The flag is set before the history form is built. Any exception while building
                 // or showing it is reported as having no conversion history.
                 FormImgListON = true;
-                FormImgList formd = new FormImgList(this);
-                formd.StartPosition = FormStartPosition.CenterParent;
+                FormImgList form = new FormImgList(this);
+                form.StartPosition = FormStartPosition.CenterParent;
                 // Opened without blocking and owned by this window, so it stays above it and
                 // closes with it.
-                formd.Show(this);
+                form.Show(this);
             }
             catch (Exception)
             {
@@ -833,10 +833,10 @@ namespace 縮小革命
 
         private void 縦横比計算機ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormAspectCalculator formd = new FormAspectCalculator();
-            formd.StartPosition = FormStartPosition.CenterParent;
+            FormAspectCalculator form = new FormAspectCalculator();
+            form.StartPosition = FormStartPosition.CenterParent;
             // Opened without blocking and without an owner, unlike the history viewer.
-            formd.Show();
+            form.Show();
         }
 
         private void linkLabelライセンス_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -907,19 +907,19 @@ namespace 縮小革命
                 // Only the last line of the CSV is used, and the whole line is taken as an image
                 // path, e.g. a line "C:\out\a.jpg" loads that file. An empty file gives index -1,
                 // and a missing or locked file throws. All of these end in the catch below.
-                Bitmap img2 = new Bitmap(lines[lines.GetLength(0) - 1]);
-                System.Windows.Forms.Clipboard.SetImage(img2);
+                Bitmap lastImage = new Bitmap(lines[lines.GetLength(0) - 1]);
+                System.Windows.Forms.Clipboard.SetImage(lastImage);
                 // A Bitmap built from a file keeps that file open until it is disposed, so it is
                 // released right after it is put on the clipboard.
-                img2.Dispose();
+                lastImage.Dispose();
             }
             catch
             {
                 // Every failure above, including a missing or empty history, ends in this single
                 // message.
-                FormMessageBox formd = new FormMessageBox("クリップボードへコピーできません。\r\n変換後ファイルが既に削除されたか、画像ファイルが他のソフトに使用されています。", "処理エラー");
-                formd.StartPosition = FormStartPosition.CenterParent;
-                formd.ShowDialog();
+                FormMessageBox form = new FormMessageBox("クリップボードへコピーできません。\r\n変換後ファイルが既に削除されたか、画像ファイルが他のソフトに使用されています。", "処理エラー");
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowDialog();
             }
 
         }

@@ -60,16 +60,16 @@ namespace 縮小革命
         {
             try
             {
-                Image img = Clipboard.GetImage();
+                Image clipboardImage = Clipboard.GetImage();
                 // A null result means the clipboard holds no picture; exceptions from clipboard
                 // access fall through to the same message.
-                if (img != null)
+                if (clipboardImage != null)
                 {
                     FormMessageBox messageBox = new FormMessageBox(
                         "【クリップボード上の画像サイズ】\r\n" +
-                      "横：" + img.Width.ToString() + "px\r\n" +
-                      "縦：" + img.Height.ToString() + "px", "クリップボード上の画像の大きさ") { StartPosition = FormStartPosition.CenterParent };
-                    img.Dispose();
+                      "横：" + clipboardImage.Width.ToString() + "px\r\n" +
+                      "縦：" + clipboardImage.Height.ToString() + "px", "クリップボード上の画像の大きさ") { StartPosition = FormStartPosition.CenterParent };
+                    clipboardImage.Dispose();
                     messageBox.ShowDialog();
                 }
                 else
@@ -173,12 +173,12 @@ namespace 縮小革命
 
         private void 簡単画質調整変換ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormResizeCollarspace_Henkan formResizeCollarspace_Henkan2 = new FormResizeCollarspace_Henkan();
-            formResizeCollarspace_Henkan2.StartPosition = FormStartPosition.CenterScreen;
+            FormResizeCollarspace_Henkan formResizeCollarspace_Henkan = new FormResizeCollarspace_Henkan();
+            formResizeCollarspace_Henkan.StartPosition = FormStartPosition.CenterScreen;
             // ShowDialog blocks, so the main window stays hidden until the conversion window
             // closes.
             this.Visible = false;
-            formResizeCollarspace_Henkan2.ShowDialog();
+            formResizeCollarspace_Henkan.ShowDialog();
             this.Visible = true;
         }
 
@@ -193,14 +193,14 @@ namespace 縮小革命
                 // The main window is hidden first so the screen capture does not include it, and
                 // it is shown again after the capture dialog closes.
                 this.Visible = false;
-                FormPrtSc formPrtSc1 = new FormPrtSc() { StartPosition = FormStartPosition.CenterParent };
-                formPrtSc1.ShowDialog();
+                FormPrtSc formPrtSc = new FormPrtSc() { StartPosition = FormStartPosition.CenterParent };
+                formPrtSc.ShowDialog();
                 this.Visible = true;
                 // This lets the restored window repaint before the clipboard is touched.
                 Application.DoEvents();
                 // Any failure from here on, including a capture that produced no bitmap, is
                 // silently ignored.
-                Clipboard.SetImage(formPrtSc1.bmpNew);
+                Clipboard.SetImage(formPrtSc.bmpNew);
                 // The conversion runs here only when the auto-resize box is unchecked.
                 if (!checkBoxClipboardAutoResize.Checked)
                 {
@@ -224,7 +224,7 @@ namespace 縮小革命
                 // means target-size mode. Each mode keeps its own stored value.
                 linkLabel1.Text = "％";
                 Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode = false;
-                Basic_Format_numericUpDownJpegQuality.Value = (decimal)Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality;
+                Basic_Format_numericUpDownJpegQuality.Value = Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality;
                 Basic_Format_numericUpDownJpegQuality.Maximum = 100;
             }
             else
@@ -235,7 +235,7 @@ namespace 縮小革命
                 // throws when Value exceeds Maximum; a stored KB size above 100 would fail if the
                 // order were swapped.
                 Basic_Format_numericUpDownJpegQuality.Maximum = 10000;
-                Basic_Format_numericUpDownJpegQuality.Value = (decimal)Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
+                Basic_Format_numericUpDownJpegQuality.Value = Settings.Default.Form_Basic_JpegQualitySetting_JpegQuality_SizeMode_Size;
             }
         }
 
@@ -329,12 +329,12 @@ namespace 縮小革命
 
         private void linkLabelFolderDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string r1_out = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) +
+            string targetFolder = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) +
                       "\\" + Settings.Default.Basic_Place_textBoxFolderName;
             // Button2 (Cancel) is the default, so pressing Enter does not start the deletion.
-            if (MessageBox.Show("削除対象「" + r1_out + "」" + "\r\n" + "フォルダ内のファイルを全て削除します。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.OK)
+            if (MessageBox.Show("削除対象「" + targetFolder + "」" + "\r\n" + "フォルダ内のファイルを全て削除します。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
-                // With an empty folder name, r1_out would be the Desktop itself, so deletion is
+                // With an empty folder name, targetFolder would be the Desktop itself, so deletion is
                 // refused in that case. The check runs only after the user has confirmed.
                 if (0 == Settings.Default.Basic_Place_textBoxFolderName.Length)
                 {
@@ -343,10 +343,10 @@ namespace 縮小革命
                 }
                 else
                 {
-                    if (Directory.Exists(r1_out))
+                    if (Directory.Exists(targetFolder))
                     {
                         // Directoryが存在しないと例外が発生する
-                        var files = Directory.GetFiles(r1_out);
+                        var files = Directory.GetFiles(targetFolder);
                         // One file that cannot be deleted ends the loop, and every later file and
                         // subfolder is left in place without any message.
                         try
@@ -358,7 +358,7 @@ namespace 縮小革命
                                 File.Delete(file);
                             }
 
-                            var directories = Directory.GetDirectories(r1_out);
+                            var directories = Directory.GetDirectories(targetFolder);
                             foreach (var directory in directories)
                             {
                                 // Subfolders are removed recursively along with their contents.

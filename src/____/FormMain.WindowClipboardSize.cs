@@ -345,11 +345,11 @@ namespace 縮小革命
             }
             //配列の初期化
             string[] CB_filenames = new string[haretuCountBC];
-            int i3CB = 0;
+            int fileIndex = 0;
             foreach (String fName in pData)
             {
-                CB_filenames[i3CB] = fName;
-                i3CB = i3CB + 1;
+                CB_filenames[fileIndex] = fName;
+                fileIndex = fileIndex + 1;
             }
 
             //存在するデータが画像か画像以外かで変更
@@ -487,11 +487,11 @@ namespace 縮小革命
                     }
                     //配列の初期化
                     CB_filenames = new string[haretuCountBC];
-                    i3CB = 0;
+                    fileIndex = 0;
                     foreach (String fName in pData)
                     {
-                        CB_filenames[i3CB] = fName;
-                        i3CB = i3CB + 1;
+                        CB_filenames[fileIndex] = fName;
+                        fileIndex = fileIndex + 1;
                     }
 
                     // An empty drop list with no image means nothing can be converted, so the user
@@ -517,7 +517,7 @@ namespace 縮小革命
         //クリップボードから拡張メタファイルを取得
         public static Metafile GetEnhMetafileOnClipboard(IntPtr hWnd)
         {
-            Metafile i = null; // for holding the metafile returned
+            Metafile metafile = null; // for holding the metafile returned
 
             if (OpenClipboard(hWnd)) //HWNDでクリップボードオブジェクトを開く
             {
@@ -530,7 +530,7 @@ namespace 縮小革命
                     if (IsClipboardFormatAvailable(CF_ENHMETAFILE) != 0)  //クリップボードの中に拡張メタファイル形式での配置が含まれれば
                     {
                         //メタファイルへのハンドルを返すGetClipboardData() で取得したハンドルを GDI+ のクラスのコンストラクタにつぎ込んでオブジェクトにしちゃいます
-                        i = new Metafile(GetClipboardData(CF_ENHMETAFILE), false);
+                        metafile = new Metafile(GetClipboardData(CF_ENHMETAFILE), false);
                     }
                 }
                 finally
@@ -542,7 +542,7 @@ namespace 縮小革命
             }
             // Null means the clipboard could not be opened or held no enhanced metafile; callers
             // test for null before use.
-            return i; //メタファイルがなかったならば NULL を返す
+            return metafile; //メタファイルがなかったならば NULL を返す
         }
         #endregion ClipboardTrans
 

@@ -424,33 +424,33 @@ namespace 縮小革命
                         filenames[0] = Ifiles;
 
                         //保存箇所の設定
-                        Form FormReSize;
+                        Form resizeForm;
                         if (Settings.Default.Basic_Place_radioButtonSavePlace == 0)
                         {
                             // Save place 0 is switched to 1 while FormReSize converts, and put back
                             // to 0 when that window closes, so a pasted image is written by the
                             // place-1 rule without changing the user's saved choice.
                             Settings.Default.Basic_Place_radioButtonSavePlace = 1;
-                            FormReSize = new FormReSize(filenames);
-                            FormReSize.StartPosition = FormStartPosition.Manual;
-                            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                            FormReSize.Show();//モードレス form　処理が終わってからMainを触れる
+                            resizeForm = new FormReSize(filenames);
+                            resizeForm.StartPosition = FormStartPosition.Manual;
+                            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                            resizeForm.Show();//モードレス form　処理が終わってからMainを触れる
                             // The temporary PNG was already written from bitmapCB, so the source
                             // image is no longer needed once FormReSize has been started.
                             image_importCB.Dispose();
-                            FormReSize.FormClosed += (s, ev) => Settings.Default.Basic_Place_radioButtonSavePlace = 0;
+                            resizeForm.FormClosed += (s, ev) => Settings.Default.Basic_Place_radioButtonSavePlace = 0;
                         }
                         else
                         {
-                            FormReSize = new FormReSize(filenames); //リサイズする画像出力ファイル名と
-                            FormReSize.StartPosition = FormStartPosition.Manual;
-                            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                            FormReSize.Show();//モードレスフォーム　処理が終わってからMainを触れる
+                            resizeForm = new FormReSize(filenames); //リサイズする画像出力ファイル名と
+                            resizeForm.StartPosition = FormStartPosition.Manual;
+                            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                            resizeForm.Show();//モードレスフォーム　処理が終わってからMainを触れる
                             image_importCB.Dispose();
                         }
 
                         //クリップボード一時保存処理
-                        FormReSize.FormClosed += (s, ev) =>
+                        resizeForm.FormClosed += (s, ev) =>
                         {
                             try
                             {
@@ -498,10 +498,10 @@ namespace 縮小革命
                     // gets an error message and no window opens.
                     if (CB_filenames.GetLength(0) > 0)
                     {
-                        Form FormReSize = new FormReSize(CB_filenames);
-                        FormReSize.StartPosition = FormStartPosition.Manual;
-                        FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                        FormReSize.Show();//モードレス formMainを動かさない
+                        Form resizeForm = new FormReSize(CB_filenames);
+                        resizeForm.StartPosition = FormStartPosition.Manual;
+                        resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                        resizeForm.Show();//モードレス formMainを動かさない
                     }
                     else
                     {
@@ -564,12 +564,12 @@ namespace 縮小革命
         //ファイルをドラッグしてきた時に処理
         private void imgDragDrop_TransThread()
         {
-            FormReSize FormReSize = new FormReSize(fileNames);
-            FormReSize.StartPosition = FormStartPosition.Manual;
-            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+            FormReSize resizeForm = new FormReSize(fileNames);
+            resizeForm.StartPosition = FormStartPosition.Manual;
+            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
             // Each drop opens its own modeless window placed 80 by 120 pixels from the main form,
             // so several batches can run while the main form stays usable.
-            FormReSize.Show();//モードレス formMainを動かさない
+            resizeForm.Show();//モードレス formMainを動かさない
         }
 
         //ドラッグドロップ前処理

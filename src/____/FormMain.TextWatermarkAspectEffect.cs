@@ -723,10 +723,10 @@ namespace 縮小革命
 
             if (result == DialogResult.Yes)
             {
-                SettingSaveClass SettingSaveClass = new SettingSaveClass();
+                SettingSaveClass settingSave = new SettingSaveClass();
                 // The path is formed by plain concatenation, so any separator must already be part
                 // of SettingFileFolder or SettingFileName.
-                SettingSaveClass.Save(SettingFileFolder + SettingFileName);
+                settingSave.Save(SettingFileFolder + SettingFileName);
             }
         }
 

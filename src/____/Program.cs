@@ -236,16 +236,16 @@ namespace 縮小革命
 
 
         /// <summary>
-        /// Copies profile i over the per-user config file and overwrites it. The source name uses i
-        /// unpadded, as in F1_, unlike the F01_ names used in Main.
+        /// Copies profile profileNumber over the per-user config file and overwrites it. The source
+        /// name uses the number unpadded, as in F1_, unlike the F01_ names used in Main.
         /// </summary>
-        static void SettingFileLoad(int i)
+        static void SettingFileLoad(int profileNumber)
         {
             try
             {
 
                 Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
-                File.Copy(Path.GetDirectoryName(config.FilePath)+ @"\F"+ i.ToString()+"_SyukukakuSetting.max", config.FilePath, true);
+                File.Copy(Path.GetDirectoryName(config.FilePath)+ @"\F"+ profileNumber.ToString()+"_SyukukakuSetting.max", config.FilePath, true);
                 
             }
             catch (System.Exception)

@@ -73,19 +73,19 @@ namespace 縮小革命
                 // missing folder.
                 Directory.CreateDirectory(SettingFileNameInsMode);
                 //設定の保存
-                SettingSaveClass sc = new SettingSaveClass();
+                SettingSaveClass settingSave = new SettingSaveClass();
                 //設定ファイルのパスを指定する
                 //同階層フォルダ内
-                sc.Save(SettingFileNameInsMode + "default_setting.max");
+                settingSave.Save(SettingFileNameInsMode + "default_setting.max");
             }
             else
             {
                 Directory.CreateDirectory(SettingFileNameUsbMode);
                 //設定の保存
-                SettingSaveClass sc = new SettingSaveClass();
+                SettingSaveClass settingSave = new SettingSaveClass();
                 //設定ファイルのパスを指定する
                 //同階層フォルダ内
-                sc.Save(SettingFileNameUsbMode + "default_setting.max");
+                settingSave.Save(SettingFileNameUsbMode + "default_setting.max");
             }
             #endregion 終了時default_setting.maxに保存
         }
@@ -235,10 +235,10 @@ namespace 縮小革命
                 if (File.Exists(InsModeAD) == true)
                 {
                     SettingFileFolder = SettingFileNameInsMode;
-                    SettingSaveClass sc = new SettingSaveClass();
+                    SettingSaveClass settingSave = new SettingSaveClass();
                     //設定ファイルのパスを指定する
                     //同階層フォルダ内
-                    sc.Open(SettingFileNameInsMode + SettingFileName);
+                    settingSave.Open(SettingFileNameInsMode + SettingFileName);
 
                 }
                 else
@@ -247,10 +247,10 @@ namespace 縮小革命
                     // The title tells the user the settings live beside the program and not in the
                     // installed folder.
                     Text = Text + "　Portable Mode";
-                    SettingSaveClass sc = new SettingSaveClass();
+                    SettingSaveClass settingSave = new SettingSaveClass();
                     //設定ファイルのパスを指定する
                     //同階層フォルダ内
-                    sc.Open(SettingFileNameUsbMode + SettingFileName);
+                    settingSave.Open(SettingFileNameUsbMode + SettingFileName);
                 }
             }
             catch (Exception)

@@ -35,17 +35,17 @@ namespace 縮小革命
                 // message. Copying into a new Bitmap keeps the saved picture apart from the
                 // clipboard object.
                 Bitmap bmp = new Bitmap(Clipboard.GetImage());
-                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                saveFileDialog1.FileName = "";
-                saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                saveFileDialog1.Filter = "Portable Network Graphics (*.png)|*.png";
-                saveFileDialog1.Title = "保存先のファイルを選択してください";
-                saveFileDialog1.RestoreDirectory = true;
-                saveFileDialog1.OverwritePrompt = true;
-                saveFileDialog1.CheckPathExists = true;
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.FileName = "";
+                saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                saveFileDialog.Filter = "Portable Network Graphics (*.png)|*.png";
+                saveFileDialog.Title = "保存先のファイルを選択してください";
+                saveFileDialog.RestoreDirectory = true;
+                saveFileDialog.OverwritePrompt = true;
+                saveFileDialog.CheckPathExists = true;
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    bmp.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                    bmp.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                 }
                 bmp.Dispose();
             }

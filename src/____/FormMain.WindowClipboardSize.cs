@@ -73,19 +73,19 @@ namespace 縮小革命
                 // missing folder.
                 Directory.CreateDirectory(SettingFileNameInsMode);
                 //設定の保存
-                SettingSaveClass sc = new SettingSaveClass();
+                SettingSaveClass settingSave = new SettingSaveClass();
                 //設定ファイルのパスを指定する
                 //同階層フォルダ内
-                sc.Save(SettingFileNameInsMode + "default_setting.max");
+                settingSave.Save(SettingFileNameInsMode + "default_setting.max");
             }
             else
             {
                 Directory.CreateDirectory(SettingFileNameUsbMode);
                 //設定の保存
-                SettingSaveClass sc = new SettingSaveClass();
+                SettingSaveClass settingSave = new SettingSaveClass();
                 //設定ファイルのパスを指定する
                 //同階層フォルダ内
-                sc.Save(SettingFileNameUsbMode + "default_setting.max");
+                settingSave.Save(SettingFileNameUsbMode + "default_setting.max");
             }
             #endregion 終了時default_setting.maxに保存
         }
@@ -235,10 +235,10 @@ namespace 縮小革命
                 if (File.Exists(InsModeAD) == true)
                 {
                     SettingFileFolder = SettingFileNameInsMode;
-                    SettingSaveClass sc = new SettingSaveClass();
+                    SettingSaveClass settingSave = new SettingSaveClass();
                     //設定ファイルのパスを指定する
                     //同階層フォルダ内
-                    sc.Open(SettingFileNameInsMode + SettingFileName);
+                    settingSave.Open(SettingFileNameInsMode + SettingFileName);
 
                 }
                 else
@@ -247,10 +247,10 @@ namespace 縮小革命
                     // The title tells the user the settings live beside the program and not in the
                     // installed folder.
                     Text = Text + "　Portable Mode";
-                    SettingSaveClass sc = new SettingSaveClass();
+                    SettingSaveClass settingSave = new SettingSaveClass();
                     //設定ファイルのパスを指定する
                     //同階層フォルダ内
-                    sc.Open(SettingFileNameUsbMode + SettingFileName);
+                    settingSave.Open(SettingFileNameUsbMode + SettingFileName);
                 }
             }
             catch (Exception)
@@ -345,11 +345,11 @@ namespace 縮小革命
             }
             //配列の初期化
             string[] CB_filenames = new string[haretuCountBC];
-            int i3CB = 0;
+            int fileIndex = 0;
             foreach (String fName in pData)
             {
-                CB_filenames[i3CB] = fName;
-                i3CB = i3CB + 1;
+                CB_filenames[fileIndex] = fName;
+                fileIndex = fileIndex + 1;
             }
 
             //存在するデータが画像か画像以外かで変更
@@ -424,33 +424,33 @@ namespace 縮小革命
                         filenames[0] = Ifiles;
 
                         //保存箇所の設定
-                        Form FormReSize;
+                        Form resizeForm;
                         if (Settings.Default.Basic_Place_radioButtonSavePlace == 0)
                         {
                             // Save place 0 is switched to 1 while FormReSize converts, and put back
                             // to 0 when that window closes, so a pasted image is written by the
                             // place-1 rule without changing the user's saved choice.
                             Settings.Default.Basic_Place_radioButtonSavePlace = 1;
-                            FormReSize = new FormReSize(filenames);
-                            FormReSize.StartPosition = FormStartPosition.Manual;
-                            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                            FormReSize.Show();//モードレス form　処理が終わってからMainを触れる
+                            resizeForm = new FormReSize(filenames);
+                            resizeForm.StartPosition = FormStartPosition.Manual;
+                            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                            resizeForm.Show();//モードレス form　処理が終わってからMainを触れる
                             // The temporary PNG was already written from bitmapCB, so the source
                             // image is no longer needed once FormReSize has been started.
                             image_importCB.Dispose();
-                            FormReSize.FormClosed += (s, ev) => Settings.Default.Basic_Place_radioButtonSavePlace = 0;
+                            resizeForm.FormClosed += (s, ev) => Settings.Default.Basic_Place_radioButtonSavePlace = 0;
                         }
                         else
                         {
-                            FormReSize = new FormReSize(filenames); //リサイズする画像出力ファイル名と
-                            FormReSize.StartPosition = FormStartPosition.Manual;
-                            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                            FormReSize.Show();//モードレスフォーム　処理が終わってからMainを触れる
+                            resizeForm = new FormReSize(filenames); //リサイズする画像出力ファイル名と
+                            resizeForm.StartPosition = FormStartPosition.Manual;
+                            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                            resizeForm.Show();//モードレスフォーム　処理が終わってからMainを触れる
                             image_importCB.Dispose();
                         }
 
                         //クリップボード一時保存処理
-                        FormReSize.FormClosed += (s, ev) =>
+                        resizeForm.FormClosed += (s, ev) =>
                         {
                             try
                             {
@@ -487,21 +487,21 @@ namespace 縮小革命
                     }
                     //配列の初期化
                     CB_filenames = new string[haretuCountBC];
-                    i3CB = 0;
+                    fileIndex = 0;
                     foreach (String fName in pData)
                     {
-                        CB_filenames[i3CB] = fName;
-                        i3CB = i3CB + 1;
+                        CB_filenames[fileIndex] = fName;
+                        fileIndex = fileIndex + 1;
                     }
 
                     // An empty drop list with no image means nothing can be converted, so the user
                     // gets an error message and no window opens.
                     if (CB_filenames.GetLength(0) > 0)
                     {
-                        Form FormReSize = new FormReSize(CB_filenames);
-                        FormReSize.StartPosition = FormStartPosition.Manual;
-                        FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
-                        FormReSize.Show();//モードレス formMainを動かさない
+                        Form resizeForm = new FormReSize(CB_filenames);
+                        resizeForm.StartPosition = FormStartPosition.Manual;
+                        resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+                        resizeForm.Show();//モードレス formMainを動かさない
                     }
                     else
                     {
@@ -517,7 +517,7 @@ namespace 縮小革命
         //クリップボードから拡張メタファイルを取得
         public static Metafile GetEnhMetafileOnClipboard(IntPtr hWnd)
         {
-            Metafile i = null; // for holding the metafile returned
+            Metafile metafile = null; // for holding the metafile returned
 
             if (OpenClipboard(hWnd)) //HWNDでクリップボードオブジェクトを開く
             {
@@ -530,7 +530,7 @@ namespace 縮小革命
                     if (IsClipboardFormatAvailable(CF_ENHMETAFILE) != 0)  //クリップボードの中に拡張メタファイル形式での配置が含まれれば
                     {
                         //メタファイルへのハンドルを返すGetClipboardData() で取得したハンドルを GDI+ のクラスのコンストラクタにつぎ込んでオブジェクトにしちゃいます
-                        i = new Metafile(GetClipboardData(CF_ENHMETAFILE), false);
+                        metafile = new Metafile(GetClipboardData(CF_ENHMETAFILE), false);
                     }
                 }
                 finally
@@ -542,7 +542,7 @@ namespace 縮小革命
             }
             // Null means the clipboard could not be opened or held no enhanced metafile; callers
             // test for null before use.
-            return i; //メタファイルがなかったならば NULL を返す
+            return metafile; //メタファイルがなかったならば NULL を返す
         }
         #endregion ClipboardTrans
 
@@ -564,12 +564,12 @@ namespace 縮小革命
         //ファイルをドラッグしてきた時に処理
         private void imgDragDrop_TransThread()
         {
-            FormReSize FormReSize = new FormReSize(fileNames);
-            FormReSize.StartPosition = FormStartPosition.Manual;
-            FormReSize.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
+            FormReSize resizeForm = new FormReSize(fileNames);
+            resizeForm.StartPosition = FormStartPosition.Manual;
+            resizeForm.Location = new Point(this.Location.X + 80, this.Location.Y + 120);  //表示位置をformの場所から下にずらす
             // Each drop opens its own modeless window placed 80 by 120 pixels from the main form,
             // so several batches can run while the main form stays usable.
-            FormReSize.Show();//モードレス formMainを動かさない
+            resizeForm.Show();//モードレス formMainを動かさない
         }
 
         //ドラッグドロップ前処理

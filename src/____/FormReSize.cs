@@ -1230,160 +1230,160 @@ namespace 縮小革命
                     }
                     else if (縮小革命.Properties.Settings.Default.Exif_ExifSuccession_radioButton == 3)
                     {
-                        foreach (PropertyItem propertyItem4 in MinImg.exif)
+                        foreach (PropertyItem exifItem in MinImg.exif)
                         {
-                            if (propertyItem4.Id == 305 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID1)
+                            if (exifItem.Id == 305 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID1)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 36867 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID2)
+                            if (exifItem.Id == 36867 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID2)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 36868 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID2)
+                            if (exifItem.Id == 36868 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID2)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 33432 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID3)
+                            if (exifItem.Id == 33432 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID3)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 315 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID4)
+                            if (exifItem.Id == 315 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID4)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37510 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID5)
+                            if (exifItem.Id == 37510 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID5)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if ((propertyItem4.Id == 29 || propertyItem4.Id == 31 || propertyItem4.Id == 27 || propertyItem4.Id == 28 || propertyItem4.Id == 30 || propertyItem4.Id == 0 || propertyItem4.Id == 1 || propertyItem4.Id == 2 || propertyItem4.Id == 3 || propertyItem4.Id == 4 || propertyItem4.Id == 5 || propertyItem4.Id == 6 || propertyItem4.Id == 7 || propertyItem4.Id == 8 || propertyItem4.Id == 9 || propertyItem4.Id == 10 || propertyItem4.Id == 11 || propertyItem4.Id == 12 || propertyItem4.Id == 13 || propertyItem4.Id == 14 || propertyItem4.Id == 15 || propertyItem4.Id == 16 || propertyItem4.Id == 17 || propertyItem4.Id == 18) && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID6)
+                            if ((exifItem.Id == 29 || exifItem.Id == 31 || exifItem.Id == 27 || exifItem.Id == 28 || exifItem.Id == 30 || exifItem.Id == 0 || exifItem.Id == 1 || exifItem.Id == 2 || exifItem.Id == 3 || exifItem.Id == 4 || exifItem.Id == 5 || exifItem.Id == 6 || exifItem.Id == 7 || exifItem.Id == 8 || exifItem.Id == 9 || exifItem.Id == 10 || exifItem.Id == 11 || exifItem.Id == 12 || exifItem.Id == 13 || exifItem.Id == 14 || exifItem.Id == 15 || exifItem.Id == 16 || exifItem.Id == 17 || exifItem.Id == 18) && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID6)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 271 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID7)
+                            if (exifItem.Id == 271 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID7)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 272 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID8)
+                            if (exifItem.Id == 272 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID8)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
                             // One option controls both aperture tags: ApertureValue (37378) and
                             // FNumber (33437).
-                            if ((propertyItem4.Id == 37378 || propertyItem4.Id == 33437) && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID13)
+                            if ((exifItem.Id == 37378 || exifItem.Id == 33437) && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID13)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 33434 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID14)
+                            if (exifItem.Id == 33434 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID14)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37380 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID15)
+                            if (exifItem.Id == 37380 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID15)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 34850 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID16)
+                            if (exifItem.Id == 34850 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID16)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 34855 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID17)
+                            if (exifItem.Id == 34855 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID17)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37386 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID18)
+                            if (exifItem.Id == 37386 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID18)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37383 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID19)
+                            if (exifItem.Id == 37383 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID19)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37385 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID20)
+                            if (exifItem.Id == 37385 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID20)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41483 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID21)
+                            if (exifItem.Id == 41483 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID21)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 274 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID22)
+                            if (exifItem.Id == 274 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID22)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41987 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID23)
+                            if (exifItem.Id == 41987 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID23)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37384 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID24)
+                            if (exifItem.Id == 37384 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID24)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41988 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID9)
+                            if (exifItem.Id == 41988 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID9)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 37381 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID25)
+                            if (exifItem.Id == 37381 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID25)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 40961 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID26)
+                            if (exifItem.Id == 40961 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID26)
                             {
                                 if (縮小革命.Properties.Settings.Default.Effect_AdobeRgbToSrgb_checkBox)
                                 {
                                     // BitConverter.GetBytes(1) here yields 4 bytes, whereas the
                                     // path in mode 1/2 writes a 2-byte short. The two paths
                                     // produce different value lengths.
-                                    propertyItem4.Value = BitConverter.GetBytes(1);
+                                    exifItem.Value = BitConverter.GetBytes(1);
                                 }
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41985 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID27)
+                            if (exifItem.Id == 41985 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID27)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41986 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID28)
+                            if (exifItem.Id == 41986 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID28)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41989 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID29)
+                            if (exifItem.Id == 41989 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID29)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41990 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID30)
+                            if (exifItem.Id == 41990 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID30)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41991 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID31)
+                            if (exifItem.Id == 41991 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID31)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41992 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID32)
+                            if (exifItem.Id == 41992 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID32)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41993 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID33)
+                            if (exifItem.Id == 41993 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID33)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41994 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID34)
+                            if (exifItem.Id == 41994 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID34)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 41996 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID35)
+                            if (exifItem.Id == 41996 && 縮小革命.Properties.Settings.Default.Form_Exif_ExifSuccessionSetting_ExifID35)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 34665)
+                            if (exifItem.Id == 34665)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 34853)
+                            if (exifItem.Id == 34853)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
-                            if (propertyItem4.Id == 36864)
+                            if (exifItem.Id == 36864)
                             {
-                                MinImg.img.SetPropertyItem(propertyItem4);
+                                MinImg.img.SetPropertyItem(exifItem);
                             }
                         }
                     }

@@ -70,7 +70,7 @@ namespace Norretra.Syukukaku {
 		}
 
 		// 透かし画像を処理するメソッド
-		public void ImgWatermark(Bitmap markImg, int transparent, WatermarkPosition position, int width, int hight) {
+		public void ImgWatermark(Bitmap markImg, int transparent, WatermarkPosition position, int offsetX, int offsetY) {
 			//透かし画像
 			Graphics g = Graphics.FromImage(OriginalBitmap);
 			//アンチエイリアス有効
@@ -99,45 +99,45 @@ namespace Norretra.Syukukaku {
 			int x = 0;
 			int sh = markImg.Height;
 			int sw = markImg.Width;
-			// Each position picks an anchor from the image and logo sizes, then adds width/hight
+			// Each position picks an anchor from the image and logo sizes, then adds offsetX/offsetY
 			// as pixel offsets. For example, with a 1000x800 image, a 200x100 logo and offsets
 			// (10,-5), 右下 gives x=810, y=695.
 			if (position == WatermarkPosition.左中) {
 				//"左中"
-				x = width;
-				y = OriginalBitmap.Height / 2 - sh / 2 + hight;
+				x = offsetX;
+				y = OriginalBitmap.Height / 2 - sh / 2 + offsetY;
 			} else if (position == WatermarkPosition.左下) {
 				//"左下"
-				y = OriginalBitmap.Height - sh + hight;
-				x = width;
+				y = OriginalBitmap.Height - sh + offsetY;
+				x = offsetX;
 			} else if (position == WatermarkPosition.中上) {
 				//"中上"
-				x = OriginalBitmap.Width / 2 - sw / 2 + width;
-				y = hight;
+				x = OriginalBitmap.Width / 2 - sw / 2 + offsetX;
+				y = offsetY;
 			} else if (position == WatermarkPosition.中中) {
 				//"中中"
-				x = OriginalBitmap.Width / 2 - sw / 2 + width;
-				y = OriginalBitmap.Height / 2 - sh / 2 + hight;
+				x = OriginalBitmap.Width / 2 - sw / 2 + offsetX;
+				y = OriginalBitmap.Height / 2 - sh / 2 + offsetY;
 			} else if (position == WatermarkPosition.中下) {
 				//"中下"
-				x = OriginalBitmap.Width / 2 - sw / 2 + width;
-				y = OriginalBitmap.Height - sh + hight;
+				x = OriginalBitmap.Width / 2 - sw / 2 + offsetX;
+				y = OriginalBitmap.Height - sh + offsetY;
 			} else if (position == WatermarkPosition.右上) {
 				//"右上"
-				x = OriginalBitmap.Width - sw + width;
-				y = hight;
+				x = OriginalBitmap.Width - sw + offsetX;
+				y = offsetY;
 			} else if (position == WatermarkPosition.右中) {
 				//"右中"
-				x = OriginalBitmap.Width - sw + width;
-				y = OriginalBitmap.Height / 2 - sh / 2 + hight;
+				x = OriginalBitmap.Width - sw + offsetX;
+				y = OriginalBitmap.Height / 2 - sh / 2 + offsetY;
 			} else if (position == WatermarkPosition.右下) {
 				//"右下"
-				x = OriginalBitmap.Width - sw + width;
-				y = OriginalBitmap.Height - sh + hight;
+				x = OriginalBitmap.Width - sw + offsetX;
+				y = OriginalBitmap.Height - sh + offsetY;
 			} else {
 				//"左上"
-				x = width;
-				y = hight;
+				x = offsetX;
+				y = offsetY;
 			}
 			// The source rectangle covers the whole logo at 1:1, so the logo is not scaled, only
 			// faded by ia.
@@ -162,7 +162,7 @@ namespace Norretra.Syukukaku {
 		/// path with optional shadow and outline. The Font passed in is disposed at the end, so the
 		/// caller must not reuse it.
 		/// </summary>
-		public void TextWatermark(string text, Font font, Color color, PropertyItem[] exif, WatermarkPosition position, int width, int hight, bool textCenter, string fileName, string extension, string fullFileName) {
+		public void TextWatermark(string text, Font font, Color color, PropertyItem[] exif, WatermarkPosition position, int offsetX, int offsetY, bool textCenter, string fileName, string extension, string fullFileName) {
 			FullFileName = fullFileName;
 			FileName = fileName;
 			Extension = extension;
@@ -226,56 +226,56 @@ namespace Norretra.Syukukaku {
 			switch (position) {
 				case WatermarkPosition.左上:
 					//"左上"
-					yenzan = hight + BlankJyoho;
-					xenzan = width;
+					yenzan = offsetY + BlankJyoho;
+					xenzan = offsetX;
 					break;
 
 				case WatermarkPosition.左中:
 					//"左中"
-					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + hight);
-					xenzan = width;
+					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = offsetX;
 					break;
 
 				case WatermarkPosition.左下:
 					//"左下"
-					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + hight);
-					xenzan = width;
+					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = offsetX;
 					break;
 
 				case WatermarkPosition.中上:
 					//"中上"
-					yenzan = hight + BlankJyoho;
-					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + width);
+					yenzan = offsetY + BlankJyoho;
+					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + offsetX);
 					break;
 
 				case WatermarkPosition.中中:
 					//"中中"
-					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + hight);
-					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + width);
+					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + offsetX);
 					break;
 
 				case WatermarkPosition.中下:
 					//"中下"
-					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + hight);
-					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + width);
+					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = (int)(OriginalBitmap.Width / 2f - dSize.Width / 2f + offsetX);
 					break;
 
 				case WatermarkPosition.右上:
 					//"右上"
-					yenzan = hight + BlankJyoho;
-					xenzan = (int)(OriginalBitmap.Width - dSize.Width + width);
+					yenzan = offsetY + BlankJyoho;
+					xenzan = (int)(OriginalBitmap.Width - dSize.Width + offsetX);
 					break;
 
 				case WatermarkPosition.右中:
 					//"右中"
-					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + hight);
-					xenzan = (int)(OriginalBitmap.Width - dSize.Width + width);
+					yenzan = (int)(OriginalBitmap.Height / 2f - dSize.Height / 2f - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = (int)(OriginalBitmap.Width - dSize.Width + offsetX);
 					break;
 
 				case WatermarkPosition.右下:
 					//"右下"
-					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + hight);
-					xenzan = (int)(OriginalBitmap.Width - dSize.Width + width);
+					yenzan = (int)(OriginalBitmap.Height - dSize.Height - OriginalBitmap.Height * 0f + offsetY);
+					xenzan = (int)(OriginalBitmap.Width - dSize.Width + offsetX);
 					break;
 
 				default:
@@ -286,9 +286,9 @@ namespace Norretra.Syukukaku {
 					StringInfo si = new StringInfo(text);
 					// The tile step comes from the point size and the text-element count, which
 					// counts surrogate pairs and combining marks as single characters. For
-					// example, size 12, 5 elements and width 0 give stepX=120 and stepY=60.
-					int stepX = 2 * (int)f.Size * si.LengthInTextElements + width;
-					int stepY = (int)f.Size * 5 + hight;
+					// example, size 12, 5 elements and offsetX 0 give stepX=120 and stepY=60.
+					int stepX = 2 * (int)f.Size * si.LengthInTextElements + offsetX;
+					int stepY = (int)f.Size * 5 + offsetY;
 
 					// The 1000x1000 limit only bounds the loops. Drawing normally stops when x or
 					// y passes the image edge.
@@ -303,7 +303,7 @@ namespace Norretra.Syukukaku {
 							}
 						}
 						// After rows 0, 2, 4 and so on, the next row starts at f.Size × element
-						// count instead. With width 0 this is half of stepX, which staggers the
+						// count instead. With offsetX 0 this is half of stepX, which staggers the
 						// rows.
 						if (row % 2 == 0) {
 							xenzan = (int)(f.Size * si.LengthInTextElements);

@@ -498,18 +498,6 @@ namespace CalcMat
         /// </summary>
         public static Matrix PseudoInverse(Matrix m)
         {
-            int i, j;
-            if (m.row >= m.column)
-            {
-                i = m.row;
-                j = m.column;
-            }
-            else
-            {
-                i = m.column;
-                j = m.row;
-            }
-            ;
             int Rank = CalcMat.Matrix.Rank(m);
             Matrix m2;
             if (Rank == m.row & Rank == m.column)

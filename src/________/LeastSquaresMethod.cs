@@ -87,7 +87,6 @@ namespace 画像サイズ変更君
 
             
             var normalMatrix = new CalcMat.Matrix(4, 4);
-            var matrix2 = new CalcMat.Matrix(4, 4);//計算用
             normalMatrix.Element0 = B;
             // Matrix works with 1-based indices, so the 0-based array is loaded into it through
             // Element0ToElement.

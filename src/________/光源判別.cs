@@ -14,7 +14,6 @@ namespace 画像サイズ変更君
         /// </summary>
         public 光源判別(double[] XYZ)
         {
-            double valX = XYZ[0] / XYZ[0];
             double valY = XYZ[1] / XYZ[0];
             double valZ = XYZ[2] / XYZ[0];
 

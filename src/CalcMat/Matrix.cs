@@ -31,10 +31,7 @@ namespace CalcMat
                 {
                     Element[x, y] = 0.0;
                 }
-                ;
-                ;
             }
-            ;
         }
 
         /// <summary>
@@ -119,19 +116,13 @@ namespace CalcMat
                         {
                             m3.Element[i, j] += m1.Element[i, k] * m2.Element[k, j];
                         }
-                        ;
-                        ;
                     }
-                    ;
-                    ;
                 }
-                ;
             }
             else
             {
                 Console.WriteLine("行列のサイズが合わず乗算できません");
             }
-            ;
 
             return m3;
         }
@@ -149,10 +140,7 @@ namespace CalcMat
                 {
                     m2.Element[i, j] = m.Element[i, j] * k;
                 }
-                ;
-                ;
             }
-            ;
 
             return m2;
         }
@@ -168,10 +156,7 @@ namespace CalcMat
                 {
                     m2.Element[i, j] = m.Element[i, j] * k;
                 }
-                ;
-                ;
             }
-            ;
 
             return m2;
         }
@@ -190,16 +175,12 @@ namespace CalcMat
                     {
                         m3.Element[i, j] = m1.Element[i, j] + m2.Element[i, j];
                     }
-                    ;
-                    ;
                 }
-                ;
             }
             else
             {
                 Console.WriteLine("行列のサイズが合わず加算できません");
             }
-            ;
 
             return m3;
         }
@@ -218,16 +199,12 @@ namespace CalcMat
                     {
                         m3.Element[i, j] = m1.Element[i, j] - m2.Element[i, j];
                     }
-                    ;
-                    ;
                 }
-                ;
             }
             else
             {
                 Console.WriteLine("行列のサイズが合わず減算できません");
             }
-            ;
             return m3;
         }
         /// <summary>
@@ -244,10 +221,7 @@ namespace CalcMat
                 {
                     m2.Element[j, i] = m.Element[i, j];
                 }
-                ;
-                ;
             }
-            ;
             return m2;
         }
         /// <summary>
@@ -265,10 +239,7 @@ namespace CalcMat
                 {
                     m2.Element[i, j] = m.Element[i, j];
                 }
-                ;
-                ;
             }
-            ;
 
             for (j = 1; j <= m2.column; j++)
             {
@@ -276,7 +247,6 @@ namespace CalcMat
                 m2.Element[i1, j] = m2.Element[i2, j];
                 m2.Element[i2, j] = change;
             }
-            ;
 
             return m2;
         }
@@ -299,10 +269,7 @@ namespace CalcMat
                 {
                     m2.Element[i, j] = m1.Element[i, j];
                 }
-                ;
-                ;
             }
-            ;
 
             Matrix m3 = new Matrix(m2.row, m2.column);
             for (j = 1; j <= m2.column; j++)
@@ -317,11 +284,8 @@ namespace CalcMat
                     {
                         m3.Element[i, j] = 0.0;
                     }
-                    ;
                 }
-                ;
             }
-            ;
 
             // For each column k the row with the largest absolute entry at or below k becomes the
             // pivot row, which limits rounding error. That row swap must be applied to m3 as well.
@@ -336,15 +300,12 @@ namespace CalcMat
                         maxk = j;
                         temp = m2.Element[j, k];
                     }
-                    ;
                 }
-                ;
                 if (maxk != k)
                 {
                     m2 = ChangeRow(m2, k, maxk);
                     m3 = ChangeRow(m3, k, maxk);
                 }
-                ;
 
                 akk = m2.Element[k, k];
                 // A zero pivot skips that column silently, so a singular input returns a partly
@@ -356,7 +317,6 @@ namespace CalcMat
                         m2.Element[k, j] = m2.Element[k, j] / akk;
                         m3.Element[k, j] = m3.Element[k, j] / akk;
                     }
-                    ;
 
                     for (i = 1; i <= m2.row; i++)
                     {
@@ -368,15 +328,10 @@ namespace CalcMat
                                 m2.Element[i, j] = m2.Element[i, j] - m2.Element[k, j] * p;
                                 m3.Element[i, j] = m3.Element[i, j] - m3.Element[k, j] * p;
                             }
-                            ;
                         }
-                        ;
                     }
-                    ;
                 }
-                ;
             }
-            ;
             return m3;
         }
 
@@ -401,10 +356,7 @@ namespace CalcMat
                 {
                     m2.Element[j, k] = m1.Element[j, k];
                 }
-                ;
-                ;
             }
-            ;
 
             int iMax;
             int jMax;
@@ -420,7 +372,6 @@ namespace CalcMat
                 iMax = m2.column;
                 jMax = m2.row;
             }
-            ;
 
 
             for (k = 1; k <= m2.column & r <= jMax; k++)
@@ -434,14 +385,11 @@ namespace CalcMat
                         maxk = i;
                         temp = m2.Element[i, k];
                     }
-                    ;
                 }
-                ;
                 if (maxk != r)
                 {
                     m2 = ChangeRow(m2, r, maxk);
                 }
-                ;
 
                 d = m2.Element[r, k];
                 if (d != 0.0)
@@ -450,7 +398,6 @@ namespace CalcMat
                     {
                         m2.Element[r, j] = m2.Element[r, j] / d;
                     }
-                    ;
 
                     for (i = 1; i <= m2.row; i++)
                     {
@@ -461,16 +408,11 @@ namespace CalcMat
                             {
                                 m2.Element[i, j] = m2.Element[i, j] - m2.Element[r, j] * p;
                             }
-                            ;
                         }
-                        ;
                     }
-                    ;
                     r += 1;
                 }
-                ;
             }
-            ;
 
 
             for (i = 1; i <= m2.row; i++)
@@ -479,15 +421,12 @@ namespace CalcMat
                 {
                     RowSum += Math.Abs(m2.Element[i, j]);
                 }
-                ;
                 if (RowSum != 0)
                 {
                     Rank += 1;
                 }
-                ;
                 RowSum = 0;
             }
-            ;
 
             return Rank;
 
@@ -520,11 +459,8 @@ namespace CalcMat
                     {
                         m2 = m;
                     }
-                    ;
                 }
-                ;
             }
-            ;
             return m2;
         }
     }

@@ -119,9 +119,6 @@ namespace 画像サイズ変更君
             var stxMatrix = new CalcMat.Matrix(4, 1);
             var styMatrix = new CalcMat.Matrix(4, 1);
             var stzMatrix = new CalcMat.Matrix(4, 1);
-            var xCoefficients = new CalcMat.Matrix(4, 1);
-            var yCoefficients = new CalcMat.Matrix(4, 1);
-            var zCoefficients = new CalcMat.Matrix(4, 1);
             stxMatrix.Element0 = STX;
             styMatrix.Element0 = STY;
             stzMatrix.Element0 = STZ;
@@ -129,9 +126,9 @@ namespace 画像サイズ変更君
             styMatrix.Element0ToElement();
             stzMatrix.Element0ToElement();
 
-            xCoefficients = matrixInverse * stxMatrix;
-            yCoefficients = matrixInverse * styMatrix;
-            zCoefficients = matrixInverse * stzMatrix;
+            var xCoefficients = matrixInverse * stxMatrix;
+            var yCoefficients = matrixInverse * styMatrix;
+            var zCoefficients = matrixInverse * stzMatrix;
             
             // The product is turned back into 0-based form before its 4 coefficients are read out
             // as one row of A.

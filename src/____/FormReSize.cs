@@ -86,14 +86,14 @@ namespace 縮小革命
                 if (File.Exists(InsModeAD))
                 {
                     SettingFileFolder = SettingFileNameInsMode;
-                    SettingSaveClass settingSaveClass = new SettingSaveClass();
-                    settingSaveClass.Open(SettingFileNameInsMode + SettingFileName);
+                    SettingSaveClass settingSave = new SettingSaveClass();
+                    settingSave.Open(SettingFileNameInsMode + SettingFileName);
                 }
                 else
                 {
                     SettingFileFolder = SettingFileNameUsbMode;
-                    SettingSaveClass settingSaveClass = new SettingSaveClass();
-                    settingSaveClass.Open(SettingFileNameUsbMode + SettingFileName);
+                    SettingSaveClass settingSave = new SettingSaveClass();
+                    settingSave.Open(SettingFileNameUsbMode + SettingFileName);
                 }
             }
             catch (Exception)

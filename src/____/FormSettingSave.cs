@@ -122,8 +122,8 @@ namespace 縮小革命
         private void SettingSave(string fileName)
         {
             Directory.CreateDirectory(SettingFileFolder);
-            SettingSaveClass settingSaver = new SettingSaveClass();
-            settingSaver.Save(SettingFileFolder + fileName);
+            SettingSaveClass settingSave = new SettingSaveClass();
+            settingSave.Save(SettingFileFolder + fileName);
             SetteiKiokuNameSave();
         }
 

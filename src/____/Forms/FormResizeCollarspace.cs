@@ -470,11 +470,11 @@ namespace 縮小革命.Forms
         private void henkanStart()
         {
             step = 1;
-            FormReSize formReSize = new FormReSize(new string[] { FileName }, G, H, S, I);
-            formReSize.StartPosition = FormStartPosition.Manual;
+            FormReSize resizeForm = new FormReSize(new string[] { FileName }, G, H, S, I);
+            resizeForm.StartPosition = FormStartPosition.Manual;
             // The resize window opens 80 px right and 120 px below this form's position.
-            formReSize.Location = new System.Drawing.Point(this.Location.X + 80, this.Location.Y + 120);
-            formReSize.Show();
+            resizeForm.Location = new System.Drawing.Point(this.Location.X + 80, this.Location.Y + 120);
+            resizeForm.Show();
             this.Close();
         }
 
